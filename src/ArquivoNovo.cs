@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ReproduceVoz;
-using SYNENEX.Idioma;
+using static SYNENEX.ReproduceVoz;
+using static SYNENEX.Idioma;
 using System.Drawing;
 using System.IO;
 using SYNENEX.AjudaMax;

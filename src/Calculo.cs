@@ -5,9 +5,9 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using ReproduceVoz;
+using static SYNENEX.ReproduceVoz;
 using System.IO;
-using SYNENEX.Idioma;
+using static SYNENEX.Idioma;
 
 namespace SYNENEX
 {

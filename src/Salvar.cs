@@ -1,4 +1,4 @@
-using ReproduceVoz;
+using static SYNENEX.ReproduceVoz;
 using System;
 using System.Drawing;
 using System.IO;

@@ -3,7 +3,7 @@ using System.IO;
 using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
-using SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.Validaciones.ValidacionesG;
 namespace SYNENEX.AjudaMax
 {
     /// <summary>

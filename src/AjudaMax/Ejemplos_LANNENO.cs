@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.Validaciones.ValidacionesG;
 
 namespace SYNENEX.AjudaMax
 {

@@ -3,8 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Speech.Synthesis;
 using MaximaCompiler;
-using ReproduceVoz;
-using SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.ReproduceVoz;
+using static SYNENEX.Validaciones.ValidacionesG;
 
 namespace SYNENEX.AlgebraMax
 {
@@ -190,7 +190,7 @@ namespace SYNENEX.AlgebraMax
                     FocoLimpa();
                     if (Resposta != "")
                     {
-                        string Resultado = Maxima.EvalPrueba(Resposta);
+                        string Resultado = MaximaCompiler.Maxima.EvalPrueba(Resposta);
                         // A result ending in "^" counts as an error. Any other result is announced
                         // and stored.
                         if (!Resultado.EndsWith("^"))

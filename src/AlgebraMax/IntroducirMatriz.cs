@@ -1,12 +1,12 @@
-using SYNENEX.Validaciones.ValidacionesG;
-using ReproduceVoz;
+using static SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.ReproduceVoz;
 
 using System;
 using System.Windows.Forms;
 
 using SYNENEX.Validaciones;
 
-using Idioma;
+using static SYNENEX.Idioma;
 
 namespace SYNENEX.AlgebraMax
 {

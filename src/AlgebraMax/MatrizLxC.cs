@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.Validaciones.ValidacionesG;
 using MaximaCompiler;
 using SYNENEX.AjudaMax;
-using SYNENEX.Idioma;
-using SYNENEX.RelacLogicas;
+using static SYNENEX.Idioma;
 
 namespace SYNENEX.AlgebraMax
 {
@@ -161,7 +160,7 @@ namespace SYNENEX.AlgebraMax
                 // throws.
                 Nomatriz = true;
                 PresentaForm.MenuEditor.MenuActivo(0);
-                SYNENEX.RelacLogicas.Calculo.OperaExecutada = true;
+                Calculo.OperaExecutada = true;
                 try
                 {
                     string matrix = "";
@@ -214,7 +213,7 @@ namespace SYNENEX.AlgebraMax
                     matrix = PresentaForm.MenuEditor.ComparaResposta(matrix);//comproba a disponibilidade do nome da fórmula
                     if (matrix != "")
                     {
-                        string resposta = Maxima.EvalPrueba(matrix);
+                        string resposta = MaximaCompiler.Maxima.EvalPrueba(matrix);
 
                         // Any of these prefixes or suffixes in the engine reply is treated as a
                         // failed evaluation.

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SYNENEX.AjudaMax;
-using SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.Validaciones.ValidacionesG;
 
 namespace SYNENEX.AlgebraMax
 {

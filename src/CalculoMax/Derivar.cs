@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.Validaciones.ValidacionesG;
 
 namespace SYNENEX.CalculoMax
 {
@@ -42,10 +42,10 @@ namespace SYNENEX.CalculoMax
 			{
 				// Index 0 fills the expression and index 1 the variable. A single space at index 0
 				// skips this, and an array that is too short throws into the empty catch.
-				if (ValidacionesVarias.argumentos[0] != " ")
+				if (argumentos[0] != " ")
 				{
-					rtDerivar3.Text = ValidacionesVarias.argumentos[0];
-					rtDerivar2.Text = ValidacionesVarias.argumentos[1];
+					rtDerivar3.Text = argumentos[0];
+					rtDerivar2.Text = argumentos[1];
 				}
 			}
 			catch
@@ -62,7 +62,7 @@ namespace SYNENEX.CalculoMax
 				Close();
 				if (EMPrincipal.modoEdicion)
 				{
-					ReproduceVoz.Reproduce.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(603));
+					ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(603));
 				}
 				else
 				{

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using SYNENEX.AjudaMax;
 using SYNENEX.CalculoMax;
-using SYNENEX.Idioma;
+using static SYNENEX.Idioma;
 using SYNENEX.Validaciones;
-using ReproduceVoz;
+using static SYNENEX.ReproduceVoz;
 
 namespace SYNENEX.CalculoMax
 {
@@ -70,7 +70,7 @@ namespace SYNENEX.CalculoMax
 			Close();
 			if (EMPrincipal.modoEdicion)
 			{
-				Reproduce.reproduce.SpeakAsync(IdiomaPrirario.IdiomaSubmenu(603));
+				reproduce.SpeakAsync(IdiomaPrirario.IdiomaSubmenu(603));
 			}
 			else
 			{

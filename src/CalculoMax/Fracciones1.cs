@@ -1,8 +1,8 @@
 using SYNENEX.AjudaMax;
-using SYNENEX.PresentaForm;
-using SYNENEX.Validaciones.ValidacionesG;
-using Idioma;
-using ReproduceVoz;
+using static SYNENEX.PresentaForm;
+using static SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.Idioma;
+using static SYNENEX.ReproduceVoz;
 using System;
 using System.ComponentModel;
 using System.Drawing;

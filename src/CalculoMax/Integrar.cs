@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using SYNENEX.AjudaMax;
 using SYNENEX.Validaciones;
 using static SYNENEX.Validaciones.ValidacionesG;
-using PresentaForm;
+using static SYNENEX.PresentaForm;
 using static SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias;
 
 namespace SYNENEX.CalculoMax

@@ -6,9 +6,8 @@ using SYNENEX.AjudaMax;
 using SYNENEX.Validaciones;
 using static SYNENEX.Validaciones.ValidacionesG;
 using System.Speech.Synthesis;
-using SYNENEX.Idioma;
-using SYNENEX.InterfacePrirario;
-using SYNENEX.ReproduceVoz;
+using static SYNENEX.Idioma;
+using static SYNENEX.ReproduceVoz;
 
 
 namespace SYNENEX.CalculoMax

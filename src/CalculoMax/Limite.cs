@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ReproduceVoz;
+using static SYNENEX.ReproduceVoz;
 
 namespace SYNENEX.CalculoMax
 {

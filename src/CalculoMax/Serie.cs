@@ -217,7 +217,7 @@ namespace SYNENEX.CalculoMax
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
 
                 PresentaForm.MenuEditor.MenuActivo(0);
-                CalculoMax.Calculo.OperaExecutada = true;
+                Calculo.OperaExecutada = true;
 
                 // Flujo de cálculo real
                 try

@@ -1,7 +1,8 @@
+using SYNENEX.Validaciones;
 using SYNENEX.AjudaMax;
-using SYNENEX.Idioma;
-using SYNENEX.Validaciones.ValidacionesG;
-using ReproduceVoz;
+using static SYNENEX.Idioma;
+using static SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.ReproduceVoz;
 using System;
 using System.Windows.Forms;
 

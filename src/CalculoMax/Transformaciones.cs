@@ -1,6 +1,6 @@
 using SYNENEX.AjudaMax;
-using SYNENEX.Idioma;
-using ReproduceVoz;
+using static SYNENEX.Idioma;
+using static SYNENEX.ReproduceVoz;
 using System;
 using System.Drawing;
 using System.IO;

@@ -2,11 +2,11 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ReproduceVoz;
+using static SYNENEX.ReproduceVoz;
 using SYNENEX.Validaciones;
 using SYNENEX.AjudaMax;
 using ValidacionesVarias = SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias;
-using Idioma;
+using static SYNENEX.Idioma;
 
 
 namespace SYNENEX.EcuacionesMax

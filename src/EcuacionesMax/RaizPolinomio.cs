@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SYNENEX.AjudaMax;
-using ReproduceVoz;
-using Idioma;
+using static SYNENEX.ReproduceVoz;
+using static SYNENEX.Idioma;
 using SYNENEX.Validaciones;
 using static SYNENEX.Validaciones.ValidacionesG;
-using PresentaForm;
+using static SYNENEX.PresentaForm;
 
 
 namespace SYNENEX.EcuacionesMax

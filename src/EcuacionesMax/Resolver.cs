@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SYNENEX.AjudaMax;
-using ReproduceVoz;
-using Idioma;
+using static SYNENEX.ReproduceVoz;
+using static SYNENEX.Idioma;
 using SYNENEX.Validaciones;
 using static SYNENEX.Validaciones.ValidacionesG;
-using PresentaForm;
+using static SYNENEX.PresentaForm;
 
 
 namespace SYNENEX.EcuacionesMax

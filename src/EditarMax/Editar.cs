@@ -1,9 +1,9 @@
 using SYNENEX.AjudaMax;
-using SYNENEX.EMPrincipal;
-using SYNENEX.Idioma;
-using SYNENEX.PresentaForm;
-using SYNENEX.ReproduceVoz;
-using SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.EMPrincipal;
+using static SYNENEX.Idioma;
+using static SYNENEX.PresentaForm;
+using static SYNENEX.ReproduceVoz;
+using static SYNENEX.Validaciones.ValidacionesG;
 using System;
 using System.Windows.Forms;
 
@@ -30,7 +30,7 @@ namespace SYNENEX.EditarMax
         {
             // Key down runs before the text changes, so this holds the text from before the
             // current keystroke.
-            Config.F1 = rtEditar1.Text;
+            EMPrincipal.F1 = rtEditar1.Text;
             Reproduce.ReproducciónActual(e, rtEditar1.Text);
             ValidacionesVarias.Flechas(e, rtEditar1);
             ValidacionesVarias.TeclasF(e, rtEditar1);
@@ -44,7 +44,7 @@ namespace SYNENEX.EditarMax
 
         void rtEditar2_KeyDown(object sender, KeyEventArgs e)
         {
-            Reproduce.reproduce.SpeakAsyncCancelAll();
+            reproduce.SpeakAsyncCancelAll();
             Reproduce.ReproducciónActual(e, rtEditar1.Text);
             ValidacionesVarias.TeclasF(e, rtEditar2);
             ValidacionesVarias.Flechas(e, rtEditar2);
@@ -58,7 +58,7 @@ namespace SYNENEX.EditarMax
 
         void rtEditar3_KeyDown(object sender, KeyEventArgs e)
         {
-            Reproduce.reproduce.SpeakAsyncCancelAll();
+            reproduce.SpeakAsyncCancelAll();
             Reproduce.ReproducciónActual(e, rtEditar3.Text);            
             ValidacionesVarias.Flechas(e, rtEditar3);
             ValidacionesVarias.TeclasF(e, rtEditar3);

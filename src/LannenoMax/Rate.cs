@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using SYNENEX.Validaciones.ValidacionesG;
+using static SYNENEX.Validaciones.ValidacionesG;
 
 namespace SYNENEX.LannenoMax
 {
@@ -30,7 +30,7 @@ namespace SYNENEX.LannenoMax
 		{
 			lRate1.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(673);
 			lRate2.Text = "1-10";
-			ReproduceVoz.Reproduce.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(674));
+			ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(674));
 		}
 
 		private void Rate_KeyDown(object sender, KeyEventArgs e)
@@ -38,8 +38,8 @@ namespace SYNENEX.LannenoMax
 			ReproduceVoz.Reproduce.Reproducci\u00f3nActual(e, rtRate1.Text);
 			if (e.KeyValue == 27)
 			{
-				ReproduceVoz.Reproduce.reproduce.SpeakAsyncCancelAll();
-				ReproduceVoz.Reproduce.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(598));
+				ReproduceVoz.reproduce.SpeakAsyncCancelAll();
+				ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(598));
 				FocoLimpa();
 				Close();
 			}
@@ -100,22 +100,22 @@ namespace SYNENEX.LannenoMax
 				{
 					rtRate1.Clear();
 					ReproduceVoz.Reproduce.Errores(8);
-					ReproduceVoz.Reproduce.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(674));
+					ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(674));
 					e.Handled = true;
 				}
 				else
 				{
 					PresentaForm.MenuEditor.MenuActivo(0);
-					ReproduceVoz.Reproduce.reproduce.Rate = NumRate;
+					ReproduceVoz.reproduce.Rate = NumRate;
 					FocoLimpa();
 					e.Handled = true;
 					PresentaForm.Configuraciones.Close();
 					AjudaMax.ConfigAudio.configRea = true;
-					ReproduceVoz.Reproduce.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(412));
+					ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(412));
 					Close();
 					// SpeakAsync queues prompts, so this one is spoken after prompt 412 even
 					// though the form has already closed.
-					ReproduceVoz.Reproduce.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(603));
+					ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(603));
 				}
 			}
 			catch

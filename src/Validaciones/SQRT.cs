@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ValidacionesG;
+using static SYNENEX.Validaciones.ValidacionesG;
 
 namespace SYNENEX.Validaciones
 {

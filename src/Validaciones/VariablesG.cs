@@ -1,4 +1,3 @@
-using SYNENEX.PresentacionSistema;
 
 namespace SYNENEX.Validaciones
 {

@@ -1,7 +1,7 @@
 using MaximaCompiler;
-using Idioma;
-using PresentaForm;
-using ReproduceVoz;
+using static SYNENEX.Idioma;
+using static SYNENEX.PresentaForm;
+using static SYNENEX.ReproduceVoz;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -31,7 +31,7 @@ namespace SYNENEX.Validaciones
         {
             try
             {
-                VariablesAl(Maxima.EvalPrueba("values"));
+                VariablesAl(MaximaCompiler.Maxima.EvalPrueba("values"));
                 reproduce.SpeakAsyncCancelAll();
                 lVaAl.Text = IdiomaPrirario.IdiomaSubmenu(664);
                 reproduce.SpeakAsync(IdiomaPrirario.IdiomaSubmenu(664));

@@ -1,0 +1,231 @@
+namespace SYNENEX
+{
+    partial class EMPrincipal
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pEditor = new System.Windows.Forms.Panel();
+            this.LbTrabalho = new System.Windows.Forms.Label();
+            this.LbOperacoes = new System.Windows.Forms.Label();
+            this.LbRespostas = new System.Windows.Forms.Label();
+            this.rtEditor = new System.Windows.Forms.RichTextBox();
+            this.rtEditor3 = new System.Windows.Forms.RichTextBox();
+            this.rtEditor4 = new System.Windows.Forms.RichTextBox();
+            this.Menu_Editor = new System.Windows.Forms.MenuStrip();
+            this.aRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mXToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.eQToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sMToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aJToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pEditor.SuspendLayout();
+            this.Menu_Editor.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // LbTrabalho
+            // 
+            this.LbTrabalho.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(122)))), ((int)(((byte)(184)))), ((int)(((byte)(0)))));
+            this.LbTrabalho.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LbTrabalho.ForeColor = System.Drawing.SystemColors.Window;
+            this.LbTrabalho.Location = new System.Drawing.Point(10, 5);
+            this.LbTrabalho.Name = "LbTrabalho";
+            this.LbTrabalho.Size = new System.Drawing.Size(760, 30);
+            this.LbTrabalho.Text = "Editor de texto";
+            this.LbTrabalho.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // rtEditor
+            // 
+            this.rtEditor.BackColor = System.Drawing.Color.Black;
+            this.rtEditor.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.rtEditor.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rtEditor.ForeColor = System.Drawing.Color.White;
+            this.rtEditor.Location = new System.Drawing.Point(10, 40);
+            this.rtEditor.Name = "rtEditor";
+            this.rtEditor.ReadOnly = false;
+            this.rtEditor.Size = new System.Drawing.Size(760, 250);
+            this.rtEditor.TabIndex = 40;
+            this.rtEditor.Text = "";
+            this.rtEditor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rtEditor_KeyDown);
+            this.rtEditor.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.rtEditor_KeyPress);
+            // 
+            // LbOperacoes
+            // 
+            this.LbOperacoes.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(122)))), ((int)(((byte)(184)))), ((int)(((byte)(0)))));
+            this.LbOperacoes.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LbOperacoes.ForeColor = System.Drawing.SystemColors.Window;
+            this.LbOperacoes.Location = new System.Drawing.Point(10, 300);
+            this.LbOperacoes.Name = "LbOperacoes";
+            this.LbOperacoes.Size = new System.Drawing.Size(760, 30);
+            this.LbOperacoes.Text = "Operações realizadas";
+            this.LbOperacoes.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // rtEditor3
+            // 
+            this.rtEditor3.BackColor = System.Drawing.Color.Black;
+            this.rtEditor3.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.rtEditor3.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rtEditor3.ForeColor = System.Drawing.Color.White;
+            this.rtEditor3.Location = new System.Drawing.Point(10, 335);
+            this.rtEditor3.Name = "rtEditor3";
+            this.rtEditor3.ReadOnly = true;
+            this.rtEditor3.Size = new System.Drawing.Size(760, 110);
+            this.rtEditor3.TabIndex = 335;
+            this.rtEditor3.Text = "";
+            // 
+            // LbRespostas
+            // 
+            this.LbRespostas.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(122)))), ((int)(((byte)(184)))), ((int)(((byte)(0)))));
+            this.LbRespostas.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LbRespostas.ForeColor = System.Drawing.SystemColors.Window;
+            this.LbRespostas.Location = new System.Drawing.Point(10, 455);
+            this.LbRespostas.Name = "LbRespostas";
+            this.LbRespostas.Size = new System.Drawing.Size(760, 30);
+            this.LbRespostas.Text = "Resultados";
+            this.LbRespostas.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // rtEditor4
+            // 
+            this.rtEditor4.BackColor = System.Drawing.Color.Black;
+            this.rtEditor4.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.rtEditor4.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rtEditor4.ForeColor = System.Drawing.Color.White;
+            this.rtEditor4.Location = new System.Drawing.Point(10, 490);
+            this.rtEditor4.Name = "rtEditor4";
+            this.rtEditor4.ReadOnly = true;
+            this.rtEditor4.Size = new System.Drawing.Size(760, 110);
+            this.rtEditor4.TabIndex = 490;
+            this.rtEditor4.Text = "";
+            // 
+            // pEditor
+            // 
+            this.pEditor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(35)))), ((int)(((byte)(38)))));
+            this.pEditor.Controls.Add(this.LbTrabalho);
+            this.pEditor.Controls.Add(this.rtEditor);
+            this.pEditor.Controls.Add(this.LbOperacoes);
+            this.pEditor.Controls.Add(this.rtEditor3);
+            this.pEditor.Controls.Add(this.LbRespostas);
+            this.pEditor.Controls.Add(this.rtEditor4);
+            this.pEditor.Location = new System.Drawing.Point(10, 10);
+            this.pEditor.Name = "pEditor";
+            this.pEditor.Size = new System.Drawing.Size(780, 610);
+            // 
+            // Menu_Editor
+            // 
+            this.Menu_Editor.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.aRToolStripMenuItem,
+            this.mXToolStripMenuItem,
+            this.eQToolStripMenuItem,
+            this.aGToolStripMenuItem,
+            this.cLToolStripMenuItem,
+            this.sMToolStripMenuItem,
+            this.gRToolStripMenuItem,
+            this.aJToolStripMenuItem});
+            this.Menu_Editor.Location = new System.Drawing.Point(0, 0);
+            this.Menu_Editor.Name = "Menu_Editor";
+            this.Menu_Editor.Visible = false;
+            // 
+            // aRToolStripMenuItem
+            // 
+            this.aRToolStripMenuItem.Name = "aRToolStripMenuItem";
+            this.aRToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.A;
+            this.aRToolStripMenuItem.Text = "AR";
+            this.aRToolStripMenuItem.Click += new System.EventHandler(this.aRToolStripMenuItem_Click);
+            // 
+            // mXToolStripMenuItem
+            // 
+            this.mXToolStripMenuItem.Name = "mXToolStripMenuItem";
+            this.mXToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.S;
+            this.mXToolStripMenuItem.Text = "MX";
+            this.mXToolStripMenuItem.Click += new System.EventHandler(this.mXToolStripMenuItem_Click);
+            // 
+            // eQToolStripMenuItem
+            // 
+            this.eQToolStripMenuItem.Name = "eQToolStripMenuItem";
+            this.eQToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.K;
+            this.eQToolStripMenuItem.Text = "EQ";
+            this.eQToolStripMenuItem.Click += new System.EventHandler(this.eQToolStripMenuItem_Click);
+            // 
+            // aGToolStripMenuItem
+            // 
+            this.aGToolStripMenuItem.Name = "aGToolStripMenuItem";
+            this.aGToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.J;
+            this.aGToolStripMenuItem.Text = "AG";
+            this.aGToolStripMenuItem.Click += new System.EventHandler(this.aGToolStripMenuItem_Click);
+            // 
+            // cLToolStripMenuItem
+            // 
+            this.cLToolStripMenuItem.Name = "cLToolStripMenuItem";
+            this.cLToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F;
+            this.cLToolStripMenuItem.Text = "CL";
+            this.cLToolStripMenuItem.Click += new System.EventHandler(this.cLToolStripMenuItem_Click);
+            // 
+            // sMToolStripMenuItem
+            // 
+            this.sMToolStripMenuItem.Name = "sMToolStripMenuItem";
+            this.sMToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D;
+            this.sMToolStripMenuItem.Text = "SM";
+            this.sMToolStripMenuItem.Click += new System.EventHandler(this.sMToolStripMenuItem_Click);
+            // 
+            // gRToolStripMenuItem
+            // 
+            this.gRToolStripMenuItem.Name = "gRToolStripMenuItem";
+            this.gRToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.G;
+            this.gRToolStripMenuItem.Text = "GR";
+            this.gRToolStripMenuItem.Click += new System.EventHandler(this.gRToolStripMenuItem_Click);
+            // 
+            // aJToolStripMenuItem
+            // 
+            this.aJToolStripMenuItem.Name = "aJToolStripMenuItem";
+            this.aJToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.H;
+            this.aJToolStripMenuItem.Text = "AJ";
+            this.aJToolStripMenuItem.Click += new System.EventHandler(this.aJToolStripMenuItem_Click);
+            // 
+            // EMPrincipal
+            // 
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(35)))), ((int)(((byte)(38)))));
+            this.ClientSize = new System.Drawing.Size(800, 630);
+            this.Controls.Add(this.pEditor);
+            this.Controls.Add(this.Menu_Editor);
+            this.MainMenuStrip = this.Menu_Editor;
+            this.Name = "EMPrincipal";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Lanneno";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.EMPrincipal_FormClosed);
+            this.pEditor.ResumeLayout(false);
+            this.Menu_Editor.ResumeLayout(false);
+            this.Menu_Editor.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.Panel pEditor;
+        public System.Windows.Forms.Label LbTrabalho;
+        public System.Windows.Forms.Label LbOperacoes;
+        public System.Windows.Forms.Label LbRespostas;
+        public System.Windows.Forms.RichTextBox rtEditor;
+        public System.Windows.Forms.RichTextBox rtEditor3;
+        public System.Windows.Forms.RichTextBox rtEditor4;
+        private System.Windows.Forms.MenuStrip Menu_Editor;
+        private System.Windows.Forms.ToolStripMenuItem aRToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mXToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem eQToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aGToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cLToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sMToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gRToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aJToolStripMenuItem;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace SYNENEX.GraficaMax
+{
+    /// <summary>
+    /// Created with the other forms when the program starts; nothing shows it or reads from it.
+    /// </summary>
+    public class ForGrafico : Form
+    {
+    }
+}
