@@ -188,9 +188,9 @@ namespace SYNENEX
                 PresentaForm.MenuEditor.rtEditor.SelectionStart = PresentaForm.MenuEditor.rtEditor.Text.Length;
             }
 
-            // 38 is the Up arrow and index 13 is the last entry, so this sound marks either end of
-            // a 14-item list.
-            if ((e.KeyValue == 38 && LbCalculo.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbCalculo.SelectedIndex == 13))
+            // 38 is the Up arrow and index 16 is the last entry, so this sound marks either end of
+            // a 17-item list.
+            if ((e.KeyValue == 38 && LbCalculo.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbCalculo.SelectedIndex == 16))
             {
                 Reproduce.SonidosSistema(1);
             }
@@ -272,6 +272,21 @@ namespace SYNENEX
                 if (LbCalculo.SelectedIndex == 13)
                 {
                     PresentaForm.FracParciales.ShowDialog();
+                }
+
+                if (LbCalculo.SelectedIndex == 14)
+                {
+                    PresentaForm.Minimo.ShowDialog();
+                }
+
+                if (LbCalculo.SelectedIndex == 15)
+                {
+                    PresentaForm.FracContinua.ShowDialog();
+                }
+
+                if (LbCalculo.SelectedIndex == 16)
+                {
+                    PresentaForm.Transformaciones.ShowDialog();
                 }
 
                 // ShowDialog is modal, so this runs after the dialog closes. When the flag is set,

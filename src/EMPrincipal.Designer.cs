@@ -203,6 +203,7 @@ namespace SYNENEX
             this.Name = "EMPrincipal";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Lanneno";
+            this.Shown += new System.EventHandler(this.EMPrincipal_Shown);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.EMPrincipal_FormClosed);
             this.pEditor.ResumeLayout(false);
             this.Menu_Editor.ResumeLayout(false);

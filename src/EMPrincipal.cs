@@ -210,6 +210,11 @@ namespace SYNENEX
             }
         }
 
+        private void EMPrincipal_Shown(object sender, EventArgs e)
+        {
+            rtEditor.SelectionStart = rtEditor.Text.Length;
+        }
+
         private void EMPrincipal_FormClosed(object sender, FormClosedEventArgs e)
         {
             Application.Exit();

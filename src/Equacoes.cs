@@ -175,14 +175,14 @@ namespace SYNENEX
             }
             if (e.KeyValue == 13)
             {
-                // Index 0 only plays a cue, and indices 1 and 3 both open RaizPolinomio.
+                // Index 0 only plays a cue.
                 if (LbEquacoes.SelectedIndex == 0)
                 {
                     ReproduceVoz.Reproduce.ReproduceSMA(15);
                 }
                 if (LbEquacoes.SelectedIndex == 1)
                 {
-                    PresentaForm.RaizPolinomio.ShowDialog();
+                    PresentaForm.Resolver.ShowDialog();
                 }
                 if (LbEquacoes.SelectedIndex == 2)
                 {

@@ -78,7 +78,6 @@ namespace SYNENEX.EcuacionesMax
             this.lResolver3.TabIndex = 34;
             this.lResolver3.Text = "Variável";
             this.lResolver3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lResolver3.Visible = false;
             // 
             // rtResolver2
             // 
@@ -92,7 +91,6 @@ namespace SYNENEX.EcuacionesMax
             this.rtResolver2.Size = new System.Drawing.Size(236, 33);
             this.rtResolver2.TabIndex = 29;
             this.rtResolver2.Text = "";
-            this.rtResolver2.Visible = false;
             this.rtResolver2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rtResolver2_KeyDown);
             this.rtResolver2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.rtResolver2_KeyPress);
             this.rtResolver2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.rtResolver2_KeyUp);

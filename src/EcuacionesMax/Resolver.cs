@@ -124,7 +124,7 @@ namespace SYNENEX.EcuacionesMax
         /// </summary>
         private void rtResolver2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = ValidacionesVarias.NoNumeros(e.KeyChar, e.Handled);
+            e.Handled = ValidacionesVarias.NoNumerosSicoma(e.KeyChar, e.Handled);
         }
 
 

@@ -115,11 +115,11 @@ namespace SYNENEX.Validaciones
                 }
                 if (LbLimitePonto.SelectedIndex == 2)
                 {
-                    ContArmazenada = "pi";
+                    ContArmazenada = "%pi";
                 }
                 if (LbLimitePonto.SelectedIndex == 3)
                 {
-                    ContArmazenada = "e";
+                    ContArmazenada = "%e";
                 }
                 if (LbLimitePonto.SelectedIndex == 4)
                 {

@@ -766,8 +766,8 @@ namespace SYNENEX.Validaciones
 
                         {
                             if (Expresion.StartsWith("diff") == true) PresentaForm.Derivada.ShowDialog();
-                            if (Expresion.StartsWith("gcd") == true) { Calculo.MinMax = 11; PresentaForm.MDC.ShowDialog(); }
-                            if (Expresion.StartsWith("lcm") == true) { Calculo.MinMax = 12; PresentaForm.MDC.ShowDialog(); }
+                            if (Expresion.StartsWith("gcd") == true) { Calculo.MinMax = 10; PresentaForm.MDC.ShowDialog(); }
+                            if (Expresion.StartsWith("lcm") == true) { Calculo.MinMax = 11; PresentaForm.MDC.ShowDialog(); }
                             // This line only runs when the outer condition matched, and "divide"
                             // does not satisfy that condition, so MinMax 13 is never set from
                             // here.
@@ -821,9 +821,9 @@ namespace SYNENEX.Validaciones
                             if (Expresion.StartsWith("taylor") == true) PresentaForm.Serie.ShowDialog();
                             // "sum" is checked with StartsWith, so any name that begins with "sum"
                             // also opens Suma. SumaPro tells the shared Suma dialog whether to
-                            // work as a sum (7) or a product (8).
-                            if (Expresion.StartsWith("sum") == true) { Calculo.SumaPro = 7; PresentaForm.Suma.ShowDialog(); }
-                            if (Expresion.StartsWith("product") == true) { Calculo.SumaPro = 8; PresentaForm.Suma.ShowDialog(); }
+                            // work as a sum (6) or a product (7).
+                            if (Expresion.StartsWith("sum") == true) { Calculo.SumaPro = 6; PresentaForm.Suma.ShowDialog(); }
+                            if (Expresion.StartsWith("product") == true) { Calculo.SumaPro = 7; PresentaForm.Suma.ShowDialog(); }
                         }
 
                     }
