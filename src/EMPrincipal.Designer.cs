@@ -22,17 +22,7 @@ namespace SYNENEX
             this.rtEditor = new System.Windows.Forms.RichTextBox();
             this.rtEditor3 = new System.Windows.Forms.RichTextBox();
             this.rtEditor4 = new System.Windows.Forms.RichTextBox();
-            this.Menu_Editor = new System.Windows.Forms.MenuStrip();
-            this.aRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mXToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.eQToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.aGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.cLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sMToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.gRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.aJToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pEditor.SuspendLayout();
-            this.Menu_Editor.SuspendLayout();
             this.SuspendLayout();
             // 
             // LbTrabalho
@@ -122,92 +112,17 @@ namespace SYNENEX
             this.pEditor.Name = "pEditor";
             this.pEditor.Size = new System.Drawing.Size(780, 610);
             // 
-            // Menu_Editor
-            // 
-            this.Menu_Editor.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.aRToolStripMenuItem,
-            this.mXToolStripMenuItem,
-            this.eQToolStripMenuItem,
-            this.aGToolStripMenuItem,
-            this.cLToolStripMenuItem,
-            this.sMToolStripMenuItem,
-            this.gRToolStripMenuItem,
-            this.aJToolStripMenuItem});
-            this.Menu_Editor.Location = new System.Drawing.Point(0, 0);
-            this.Menu_Editor.Name = "Menu_Editor";
-            this.Menu_Editor.Visible = false;
-            // 
-            // aRToolStripMenuItem
-            // 
-            this.aRToolStripMenuItem.Name = "aRToolStripMenuItem";
-            this.aRToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.A;
-            this.aRToolStripMenuItem.Text = "AR";
-            this.aRToolStripMenuItem.Click += new System.EventHandler(this.aRToolStripMenuItem_Click);
-            // 
-            // mXToolStripMenuItem
-            // 
-            this.mXToolStripMenuItem.Name = "mXToolStripMenuItem";
-            this.mXToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.S;
-            this.mXToolStripMenuItem.Text = "MX";
-            this.mXToolStripMenuItem.Click += new System.EventHandler(this.mXToolStripMenuItem_Click);
-            // 
-            // eQToolStripMenuItem
-            // 
-            this.eQToolStripMenuItem.Name = "eQToolStripMenuItem";
-            this.eQToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.K;
-            this.eQToolStripMenuItem.Text = "EQ";
-            this.eQToolStripMenuItem.Click += new System.EventHandler(this.eQToolStripMenuItem_Click);
-            // 
-            // aGToolStripMenuItem
-            // 
-            this.aGToolStripMenuItem.Name = "aGToolStripMenuItem";
-            this.aGToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.J;
-            this.aGToolStripMenuItem.Text = "AG";
-            this.aGToolStripMenuItem.Click += new System.EventHandler(this.aGToolStripMenuItem_Click);
-            // 
-            // cLToolStripMenuItem
-            // 
-            this.cLToolStripMenuItem.Name = "cLToolStripMenuItem";
-            this.cLToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F;
-            this.cLToolStripMenuItem.Text = "CL";
-            this.cLToolStripMenuItem.Click += new System.EventHandler(this.cLToolStripMenuItem_Click);
-            // 
-            // sMToolStripMenuItem
-            // 
-            this.sMToolStripMenuItem.Name = "sMToolStripMenuItem";
-            this.sMToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D;
-            this.sMToolStripMenuItem.Text = "SM";
-            this.sMToolStripMenuItem.Click += new System.EventHandler(this.sMToolStripMenuItem_Click);
-            // 
-            // gRToolStripMenuItem
-            // 
-            this.gRToolStripMenuItem.Name = "gRToolStripMenuItem";
-            this.gRToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.G;
-            this.gRToolStripMenuItem.Text = "GR";
-            this.gRToolStripMenuItem.Click += new System.EventHandler(this.gRToolStripMenuItem_Click);
-            // 
-            // aJToolStripMenuItem
-            // 
-            this.aJToolStripMenuItem.Name = "aJToolStripMenuItem";
-            this.aJToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.H;
-            this.aJToolStripMenuItem.Text = "AJ";
-            this.aJToolStripMenuItem.Click += new System.EventHandler(this.aJToolStripMenuItem_Click);
-            // 
             // EMPrincipal
             // 
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(35)))), ((int)(((byte)(38)))));
             this.ClientSize = new System.Drawing.Size(800, 630);
             this.Controls.Add(this.pEditor);
-            this.Controls.Add(this.Menu_Editor);
-            this.MainMenuStrip = this.Menu_Editor;
             this.Name = "EMPrincipal";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Lanneno";
             this.Shown += new System.EventHandler(this.EMPrincipal_Shown);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.EMPrincipal_FormClosed);
             this.pEditor.ResumeLayout(false);
-            this.Menu_Editor.ResumeLayout(false);
-            this.Menu_Editor.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -219,14 +134,5 @@ namespace SYNENEX
         public System.Windows.Forms.RichTextBox rtEditor;
         public System.Windows.Forms.RichTextBox rtEditor3;
         public System.Windows.Forms.RichTextBox rtEditor4;
-        private System.Windows.Forms.MenuStrip Menu_Editor;
-        private System.Windows.Forms.ToolStripMenuItem aRToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem mXToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem eQToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem aGToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem cLToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem sMToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem gRToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem aJToolStripMenuItem;
     }
 }

@@ -22,7 +22,7 @@ namespace SYNENEX
         // The converter reads its input from its own folder.
         public static string rotaArquivoMathMlIn = @"C:\Lanneno\Configuration\MathML.txt";
         public static string nomeArquivoMathMl;
-        public static string nomeArquivoBraille;
+        public static string nomeArquivoBraille = rotaArquivo + "Braille.rtf";
 
         // null: no document yet, for the File menu and for the save dialog alike.
         public static string nomeArquivo = null;
@@ -172,6 +172,11 @@ namespace SYNENEX
             ValidacionesVarias.TeclasF(e, rtEditor);
             ValidacionesVarias.Flechas(e, rtEditor);
 
+            if (e.Alt && AbreMenu(e.KeyCode))
+            {
+                e.SuppressKeyPress = true;
+                return;
+            }
             if (e.Control && e.KeyCode == Keys.Z) rtEditor.Undo();
             if (e.Control && e.KeyCode == Keys.Y) rtEditor.Redo();
             if (e.Control && e.KeyCode == Keys.X) rtEditor.Cut();
@@ -220,54 +225,24 @@ namespace SYNENEX
             Application.Exit();
         }
 
-        #region Menus
-        private void aRToolStripMenuItem_Click(object sender, EventArgs e)
+        /// <summary>
+        /// The Alt keys of the menus: A File, S the LT[603] menu, K Equations, J Algebra,
+        /// F Calculus, D Simplify, G Graph, H Help.
+        /// </summary>
+        private bool AbreMenu(Keys tecla)
         {
-            Reproduce.ReproduceMP(1);
-            PresentaForm.Menu_principal.ArquivoSubMenu();
+            switch (tecla)
+            {
+                case Keys.A: Reproduce.ReproduceMP(1); PresentaForm.Menu_principal.ArquivoSubMenu(); return true;
+                case Keys.S: Reproduce.ReproduceMP(3); PresentaForm.Menu_principal.PrirarioSubMenu(); return true;
+                case Keys.K: Reproduce.ReproduceMP(4); PresentaForm.Menu_principal.EquacoesSubMenu(); return true;
+                case Keys.J: Reproduce.ReproduceMP(5); PresentaForm.Menu_principal.AlgebraSubMenu(); return true;
+                case Keys.F: Reproduce.ReproduceMP(6); PresentaForm.Menu_principal.CalculoSubMenu(); return true;
+                case Keys.D: Reproduce.ReproduceMP(7); PresentaForm.Menu_principal.SimplificarSubmenu(); return true;
+                case Keys.G: Reproduce.ReproduceMP(8); PresentaForm.Menu_principal.GraficoSubmenu(); return true;
+                case Keys.H: Reproduce.ReproduceMP(9); PresentaForm.Menu_principal.AjudaSubmenu(); return true;
+            }
+            return false;
         }
-
-        private void mXToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Reproduce.ReproduceMP(3);
-            PresentaForm.Menu_principal.PrirarioSubMenu();
-        }
-
-        private void eQToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Reproduce.ReproduceMP(4);
-            PresentaForm.Menu_principal.EquacoesSubMenu();
-        }
-
-        private void aGToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Reproduce.ReproduceMP(5);
-            PresentaForm.Menu_principal.AlgebraSubMenu();
-        }
-
-        private void cLToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Reproduce.ReproduceMP(6);
-            PresentaForm.Menu_principal.CalculoSubMenu();
-        }
-
-        private void sMToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Reproduce.ReproduceMP(7);
-            PresentaForm.Menu_principal.SimplificarSubmenu();
-        }
-
-        private void gRToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Reproduce.ReproduceMP(8);
-            PresentaForm.Menu_principal.GraficoSubmenu();
-        }
-
-        private void aJToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Reproduce.ReproduceMP(9);
-            PresentaForm.Menu_principal.AjudaSubmenu();
-        }
-        #endregion
     }
 }
