@@ -435,6 +435,7 @@ namespace SYNENEX
             // 
             this.eDToolStripMenuItem.Name = "eDToolStripMenuItem";
             this.eDToolStripMenuItem.Size = new System.Drawing.Size(33, 20);
+            this.eDToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.E | System.Windows.Forms.Keys.Alt)));
             this.eDToolStripMenuItem.Text = "ED";
             this.eDToolStripMenuItem.Click += new System.EventHandler(this.eDToolStripMenuItem_Click);
             // 
