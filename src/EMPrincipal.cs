@@ -20,7 +20,7 @@ namespace SYNENEX
         public static string rotaWavSis = AppDomain.CurrentDomain.BaseDirectory + @"Sons\";
         public static string rotaArquivo = AppDomain.CurrentDomain.BaseDirectory + @"Arquivos\";
         // The converter reads its input from its own folder.
-        public static string rotaArquivoMathMlIn = @"C:\Lanneno\Configuration\MathML.txt";
+        public static string rotaArquivoMathMlIn = @"\Lanneno\Configuration\MathML.txt";
         public static string nomeArquivoMathMl;
         public static string nomeArquivoBraille = rotaArquivo + "Braille.rtf";
 
