@@ -118,10 +118,13 @@ namespace MaximaCompiler
             }
         }
 
-        /// <summary>Maxima breaks long output over several lines; they are one reply.</summary>
+        /// <summary>
+        /// Maxima breaks long output over several indented lines; they are one reply, each break
+        /// a single space.
+        /// </summary>
         static string Junta(string texto)
         {
-            return texto.Replace("\r", "").Replace("\n", "").Trim();
+            return System.Text.RegularExpressions.Regex.Replace(texto.Trim(), @"\r?\n\s*", " ");
         }
 
         static void Lee(object p)
