@@ -172,9 +172,12 @@ namespace SYNENEX
             ValidacionesVarias.TeclasF(e, rtEditor);
             ValidacionesVarias.Flechas(e, rtEditor);
 
-            if (e.Alt && AbreMenu(e.KeyCode))
+            if (e.Alt && "ASKJFDGH".IndexOf((char)e.KeyCode) >= 0)
             {
+                // The menu opens once this key is done with, so that its letter is not echoed.
                 e.SuppressKeyPress = true;
+                Keys tecla = e.KeyCode;
+                BeginInvoke(new Action(() => AbreMenu(tecla)));
                 return;
             }
             if (e.Control && e.KeyCode == Keys.Z) rtEditor.Undo();
@@ -229,20 +232,19 @@ namespace SYNENEX
         /// The Alt keys of the menus: A File, S the LT[603] menu, K Equations, J Algebra,
         /// F Calculus, D Simplify, G Graph, H Help.
         /// </summary>
-        private bool AbreMenu(Keys tecla)
+        private void AbreMenu(Keys tecla)
         {
             switch (tecla)
             {
-                case Keys.A: Reproduce.ReproduceMP(1); PresentaForm.Menu_principal.ArquivoSubMenu(); return true;
-                case Keys.S: Reproduce.ReproduceMP(3); PresentaForm.Menu_principal.PrirarioSubMenu(); return true;
-                case Keys.K: Reproduce.ReproduceMP(4); PresentaForm.Menu_principal.EquacoesSubMenu(); return true;
-                case Keys.J: Reproduce.ReproduceMP(5); PresentaForm.Menu_principal.AlgebraSubMenu(); return true;
-                case Keys.F: Reproduce.ReproduceMP(6); PresentaForm.Menu_principal.CalculoSubMenu(); return true;
-                case Keys.D: Reproduce.ReproduceMP(7); PresentaForm.Menu_principal.SimplificarSubmenu(); return true;
-                case Keys.G: Reproduce.ReproduceMP(8); PresentaForm.Menu_principal.GraficoSubmenu(); return true;
-                case Keys.H: Reproduce.ReproduceMP(9); PresentaForm.Menu_principal.AjudaSubmenu(); return true;
+                case Keys.A: Reproduce.ReproduceMP(1); PresentaForm.Menu_principal.ArquivoSubMenu(); break;
+                case Keys.S: Reproduce.ReproduceMP(3); PresentaForm.Menu_principal.PrirarioSubMenu(); break;
+                case Keys.K: Reproduce.ReproduceMP(4); PresentaForm.Menu_principal.EquacoesSubMenu(); break;
+                case Keys.J: Reproduce.ReproduceMP(5); PresentaForm.Menu_principal.AlgebraSubMenu(); break;
+                case Keys.F: Reproduce.ReproduceMP(6); PresentaForm.Menu_principal.CalculoSubMenu(); break;
+                case Keys.D: Reproduce.ReproduceMP(7); PresentaForm.Menu_principal.SimplificarSubmenu(); break;
+                case Keys.G: Reproduce.ReproduceMP(8); PresentaForm.Menu_principal.GraficoSubmenu(); break;
+                case Keys.H: Reproduce.ReproduceMP(9); PresentaForm.Menu_principal.AjudaSubmenu(); break;
             }
-            return false;
         }
     }
 }
