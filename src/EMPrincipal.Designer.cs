@@ -121,7 +121,7 @@ namespace SYNENEX
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Lanneno";
             this.Shown += new System.EventHandler(this.EMPrincipal_Shown);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.EMPrincipal_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EMPrincipal_FormClosing);
             this.pEditor.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -223,9 +223,13 @@ namespace SYNENEX
             rtEditor.SelectionStart = rtEditor.Text.Length;
         }
 
-        private void EMPrincipal_FormClosed(object sender, FormClosedEventArgs e)
+        /// <summary>
+        /// Closing the editor ends the program, also when File, Exit closes it from inside a
+        /// dialog's own loop, which Mono's Application.Exit leaves running.
+        /// </summary>
+        private void EMPrincipal_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            System.Diagnostics.Process.GetCurrentProcess().Kill();
         }
 
         /// <summary>
