@@ -15,10 +15,10 @@ namespace SYNENEX
     public partial class EMPrincipal : Form
     {
         // Folders next to SYNENEX.exe; callers join names straight onto them.
-        public static string rotaLetreros = AppDomain.CurrentDomain.BaseDirectory + @"Letreros\";
-        public static string rotaExemplos = AppDomain.CurrentDomain.BaseDirectory + @"Exemplos\";
-        public static string rotaWavSis = AppDomain.CurrentDomain.BaseDirectory + @"Sons\";
-        public static string rotaArquivo = AppDomain.CurrentDomain.BaseDirectory + @"Arquivos\";
+        public static string rotaLetreros = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Letreros\");
+        public static string rotaExemplos = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Exemplos\");
+        public static string rotaWavSis = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Sons\");
+        public static string rotaArquivo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Arquivos\");
         // The converter reads its input from its own folder.
         public static string rotaArquivoMathMlIn = @"\Lanneno\Configuration\MathML.txt";
         public static string nomeArquivoMathMl;
@@ -229,7 +229,7 @@ namespace SYNENEX
         /// </summary>
         private void EMPrincipal_FormClosing(object sender, FormClosingEventArgs e)
         {
-            System.Diagnostics.Process.GetCurrentProcess().Kill();
+            System.IO.File.WriteAllText("/tmp/closing.txt", Environment.StackTrace); System.Diagnostics.Process.GetCurrentProcess().Kill();
         }
 
         /// <summary>

@@ -1,14 +1,52 @@
-
 using Xunit;
 
 namespace SYNENEX.Tests
 {
+    /// <summary>The Maxima session, through EvalPrueba itself.</summary>
     public class MaximaTests
     {
-        [Fact]
-        public void ResultEndsInDollar()
+        static string Eval(string comando)
         {
-            Assert.Equal("cos(x)$", MaximaCompiler.Maxima.EvalPrueba("diff(sin(x),x)"));
+            return MaximaCompiler.Maxima.EvalPrueba(comando);
+        }
+
+        [Fact]
+        public void ResultIsGrindOutputEndingInDollar()
+        {
+            Assert.Equal("cos(x)$", Eval("diff(sin(x),x)"));
+        }
+
+        [Fact]
+        public void ErrorIsMaximasMessageOnOneLine()
+        {
+            string error = Eval("1/0");
+            Assert.StartsWith("expt: undefined: 0 to a negative exponent.", error);
+            Assert.EndsWith("debugmode(true);", error);
+            Assert.EndsWith("^", Eval("integrate(x^2,x"));
+        }
+
+        [Fact]
+        public void QuestionIsTheReplyAndTheSessionGoesOn()
+        {
+            Assert.EndsWith("?", Eval("integrate(1/x^a,x)"));
+            Assert.EndsWith("zero?", Eval("limit(a*x,x,inf)"));
+            Assert.Equal("2$", Eval("1+1"));
+        }
+
+        [Fact]
+        public void NameAssignedIsUsedByTheNextCommand()
+        {
+            Eval("1*q:3");
+            Assert.Equal("4$", Eval("q+1"));
+        }
+
+        [Fact]
+        public void SessionDefinesWhatTheCommandsCall()
+        {
+            Assert.Equal("12$", Eval("lcm(4,6)"));
+            Assert.Equal("180.0$", Eval("r_d(%pi)"));
+            Assert.Equal("2.0$", Eval("log10(100)"));
+            Assert.Equal("3.0$", Eval("log2(8)"));
         }
     }
 }
