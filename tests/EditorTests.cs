@@ -112,7 +112,8 @@ namespace SYNENEX.Tests
                     () => Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.F3));
                 Programa.ConDialogo(PresentaForm.LimitePun, () => Programa.Elige(PresentaForm.LimitePun, "LbLimitePonto", "LbLimitePonto_KeyDown", 2),
                     () => Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.F4));
-                Programa.ConDialogo(PresentaForm.variables_Almacenadas, () => Programa.Elige(PresentaForm.variables_Almacenadas, "LbVaAl", "LbVaAl_KeyDown", 1),
+                Programa.ConDialogo(PresentaForm.variables_Almacenadas, () => Programa.Elige(PresentaForm.variables_Almacenadas, "LbVaAl", "LbVaAl_KeyDown",
+                    PresentaForm.variables_Almacenadas.LbVaAl.Items.IndexOf("b")),
                     () => Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.F6));
                 Programa.ConDialogo(PresentaForm.ResVal, () => Programa.Elige(PresentaForm.ResVal, "LbRespostas", "LbRespostas_KeyDown", 1),
                     () => Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.F7));

@@ -90,6 +90,22 @@ namespace SYNENEX.Tests
                 .Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Opens the dialog as its menu does, fills its boxes (name, text, name, text...), presses
+        /// Enter where the dialog evaluates, and returns the result that reached the editor.
+        /// </summary>
+        public static string Ejecuta(Form dialogo, string manejador, params string[] cajas)
+        {
+            Inicia();
+            ConDialogo(dialogo, () =>
+            {
+                for (int i = 0; i < cajas.Length; i += 2) Escribe(dialogo, cajas[i], cajas[i + 1]);
+                Tecla(dialogo, manejador, Keys.Enter);
+            }, () => dialogo.ShowDialog());
+            Assert.True(Calculo.OperaExecutada);
+            return Resultado;
+        }
+
         /// <summary>Chooses a row of a list and presses Enter on it.</summary>
         public static void Elige(object form, string lista, string manejador, int fila)
         {
