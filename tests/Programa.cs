@@ -77,9 +77,9 @@ namespace SYNENEX.Tests
             Campo<RichTextBox>(form, caja).Text = texto;
         }
 
-        public static void Tecla(object form, string manejador, Keys tecla)
+        public static void Tecla(object form, string manejador, Keys tecla, object emisor = null)
         {
-            object emisor = form;
+            emisor = emisor ?? form;
             form.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .Invoke(form, new object[] { emisor, new KeyEventArgs(tecla) });
         }
