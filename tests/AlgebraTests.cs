@@ -148,8 +148,8 @@ namespace SYNENEX.Tests
                 string[,] casos =
                 {
                     { "(x^2-1)/(x-1)", "x+1" }, { "sqrt(x^2)", "abs(x)" }, { "x^2-1", "(x-1)*(x+1)" },
-                    { "x^2+1", "(x-%i)*(x+%i)" }, { "(x+1)^2", "x^2+2*x+1" }, { "log(a*b)", "log(b)+log(a)" },
-                    { "log(a)+log(b)", "log(a*b)" }
+                    { "x^2+1", "(x-%i)*(x+%i)" }, { "(x+1)^2", "x^2+2*x+1" }, { "log(u*v)", "log(v)+log(u)" },
+                    { "log(u)+log(v)", "log(u*v)" }
                 };
                 Simplificar menu = new Simplificar();
                 Carga(menu);
