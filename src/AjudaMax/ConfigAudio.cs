@@ -33,7 +33,6 @@ namespace SYNENEX.AjudaMax
             try
             {
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-                
                 lAudio1.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(502);
                 lAudio2.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(520);
 

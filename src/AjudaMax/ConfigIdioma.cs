@@ -31,7 +31,6 @@ namespace SYNENEX.AjudaMax
             try
             {
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-                
                 lbIdioma.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(503);
                 lbIdioma2.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(530);
 

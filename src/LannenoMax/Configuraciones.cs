@@ -26,7 +26,6 @@ namespace SYNENEX.LannenoMax
             try
             {
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-                
                 lConfig.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(598);
 
                 LbConfig.Items.Clear();
