@@ -229,7 +229,7 @@ namespace SYNENEX
         /// </summary>
         private void EMPrincipal_FormClosing(object sender, FormClosingEventArgs e)
         {
-            System.IO.File.WriteAllText("/tmp/closing.txt", Environment.StackTrace); System.Diagnostics.Process.GetCurrentProcess().Kill();
+            System.Diagnostics.Process.GetCurrentProcess().Kill();
         }
 
         /// <summary>
