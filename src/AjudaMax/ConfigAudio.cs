@@ -99,27 +99,10 @@ namespace SYNENEX.AjudaMax
                 {
                     ReproduceVoz.Reproduce.ReproduceSMA(15);
                 }
-                if (LbAudio.SelectedIndex == 1)
+                else if (LbAudio.SelectedIndex > 0)
                 {
-                    AudioNull = false;
-                    ConfigAudio.configRea = true;
-                    PresentaForm.MenuEditor.MenuActivo(0);
-                    Close();
-                    PresentaForm.Configuraciones.Close();
-                    ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(412));
-                }
-                if (LbAudio.SelectedIndex == 2)
-                {
-                    AudioNull = false;
-                    ConfigAudio.configRea = true;
-                    PresentaForm.MenuEditor.MenuActivo(0);
-                    Close();
-                    PresentaForm.Configuraciones.Close();
-                    ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(412));
-                }
-                if (LbAudio.SelectedIndex == 3)
-                {
-                    AudioNull = true;
+                    // Nulo (row 3) stops the echo of typed characters; Alto and Médio keep it.
+                    AudioNull = LbAudio.SelectedIndex == 3;
                     ConfigAudio.configRea = true;
                     PresentaForm.MenuEditor.MenuActivo(0);
                     Close();

@@ -97,28 +97,11 @@ namespace SYNENEX.AjudaMax
                 {
                     ReproduceVoz.Reproduce.ReproduceSMA(15);
                 }
-                if (LbIdiomas.SelectedIndex == 1)
+                else if (LbIdiomas.SelectedIndex > 0)
                 {
-                    Idioma.IdiomaPrirario.IdiomasDisp(1);
-                    ConfigAudio.configRea = true;
-                    PresentaForm.MenuEditor.MenuActivo(0);
-                    Close();
-                    PresentaForm.Configuraciones.Close();
-                    ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(412));
-                }
-                if (LbIdiomas.SelectedIndex == 2)
-                {
-                    Idioma.IdiomaPrirario.IdiomasDisp(2);
-                    ConfigAudio.configRea = true;
-                    PresentaForm.MenuEditor.MenuActivo(0);
-                    Close();
-                    PresentaForm.Configuraciones.Close();
-                    ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(412));
-                }
-                if (LbIdiomas.SelectedIndex == 3)
-                {
-                    Idioma.IdiomaPrirario.IdiomasDisp(3);
-                    ConfigAudio.configRea = true;
+                    // Rows 1 to 3 are the language codes: Español, English, Português.
+                    Idioma.IdiomaPrirario.IdiomasDisp(LbIdiomas.SelectedIndex);
+                    AjudaMax.ConfigAudio.configRea = true;
                     PresentaForm.MenuEditor.MenuActivo(0);
                     Close();
                     PresentaForm.Configuraciones.Close();
