@@ -45,6 +45,7 @@ namespace SYNENEX
             this.rtEditor.Location = new System.Drawing.Point(10, 40);
             this.rtEditor.Name = "rtEditor";
             this.rtEditor.ReadOnly = false;
+            this.rtEditor.ShortcutsEnabled = false;
             this.rtEditor.Size = new System.Drawing.Size(760, 250);
             this.rtEditor.TabIndex = 40;
             this.rtEditor.Text = "";

@@ -41,7 +41,8 @@ namespace SYNENEX
         public static string ValAlma;
         public static string[] TextOutput = new string[1000];
         public static int ContadorResultados;
-        public static string TextoImprimir;
+        /// <summary>What File, Print in Braille prints: the document in the editor.</summary>
+        public static string TextoImprimir { get { return PresentaForm.MenuEditor.rtEditor.Text; } }
 
         /// <summary>Level last recorded by MenuActivo: 0 the editor, 600 the menus, else a submenu.</summary>
         public int NivelMenu;
@@ -80,7 +81,8 @@ namespace SYNENEX
             }
             rtEditor.AppendText("\n" + resultado + "\n" + TipoPrompt);
             rtEditor.SelectionStart = rtEditor.Text.Length;
-            TextoImprimir = rtEditor.Text;
+            // Ctrl+Z starts from the result shown: Mono's undo does not follow AppendText.
+            rtEditor.ClearUndo();
             Reproduce.ResultadoOp(Lectura(operacion) + Idioma.IdiomaPrirario.IdiomaSubmenu(297) + Lectura(resultado));
         }
 
@@ -180,13 +182,16 @@ namespace SYNENEX
                 BeginInvoke(new Action(() => AbreMenu(tecla)));
                 return;
             }
-            if (e.Control && e.KeyCode == Keys.Z) rtEditor.Undo();
-            if (e.Control && e.KeyCode == Keys.Y) rtEditor.Redo();
+            // The box's own shortcuts are off (ShortcutsEnabled), so each runs once, here or in
+            // TeclasF (Ctrl+V); Mono repaints after Undo and Redo only when asked.
+            if (e.Control && e.KeyCode == Keys.Z) { rtEditor.Undo(); rtEditor.Invalidate(); }
+            if (e.Control && e.KeyCode == Keys.Y) { rtEditor.Redo(); rtEditor.Invalidate(); }
             if (e.Control && e.KeyCode == Keys.X) rtEditor.Cut();
             if (e.Control && e.KeyCode == Keys.C) rtEditor.Copy();
             if (e.Control && e.KeyCode == Keys.A) rtEditor.SelectAll();
 
-            int linea = rtEditor.GetLineFromCharIndex(rtEditor.SelectionStart);
+            // The real line the caret is on: a wrapped line is one line of Lines.
+            int linea = rtEditor.Text.Substring(0, rtEditor.SelectionStart).Split('\n').Length - 1;
             string texto = linea < rtEditor.Lines.Length ? rtEditor.Lines[linea] : "";
             if (texto.StartsWith(TipoPrompt)) texto = texto.Substring(TamanoPrompt);
 

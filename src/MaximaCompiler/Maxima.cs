@@ -33,7 +33,10 @@ namespace MaximaCompiler
                     Inicia();
                 }
                 salida.Clear();
-                proceso.StandardInput.Write("grind(" + comando + ")$\n");
+                // A string or comment left open would keep Maxima reading: it is closed, and the
+                // trailing "+" makes Maxima answer with its own syntax error.
+                string cierre = Cierre(comando);
+                proceso.StandardInput.Write("grind(" + comando + (cierre == "" ? ")" : cierre + "+") + "$\n");
                 proceso.StandardInput.Flush();
 
                 string pregunta = null;
@@ -57,6 +60,32 @@ namespace MaximaCompiler
                     proceso.StandardInput.Flush();
                 }
             }
+        }
+
+        /// <summary>
+        /// What closes the strings and comments (which nest) that the command leaves open, or its
+        /// last backslash; "" when it leaves none.
+        /// </summary>
+        static string Cierre(string comando)
+        {
+            bool cadena = false;
+            int comentarios = 0, i;
+            for (i = 0; i < comando.Length; i++)
+            {
+                bool abre = string.CompareOrdinal(comando, i, "/*", 0, 2) == 0;
+                if (comentarios > 0)
+                {
+                    if (abre) comentarios++;
+                    else if (string.CompareOrdinal(comando, i, "*/", 0, 2) == 0) comentarios--;
+                    else continue;
+                    i++;
+                }
+                else if (comando[i] == '\\') i++;
+                else if (comando[i] == '"') cadena = !cadena;
+                else if (abre && !cadena) { comentarios++; i++; }
+            }
+            // A last backslash would escape the closing text: a space is what it escapes.
+            return (i > comando.Length ? " " : "") + (cadena ? "\"" : "") + new StringBuilder().Insert(0, "*/", comentarios);
         }
 
         /// <summary>
