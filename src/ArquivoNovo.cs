@@ -26,12 +26,18 @@ namespace SYNENEX
             try
             {
                 EMPrincipal.Nome = rtArquivoN.Text;
+                string actual = EMPrincipal.nomeArquivo;
                 // Plain concatenation, so rotaArquivo must end with a separator: "C:\Docs\" and
                 // "aula" give "C:\Docs\aula.txt". An empty name is not rejected here.
                 EMPrincipal.nomeArquivo = EMPrincipal.rotaArquivo + EMPrincipal.Nome + ".txt";
                 ArquivoCompara();
-                // Queued after ArquivoCompara's messages, so it is spoken on both the duplicate
-                // path and the success path.
+                // A refused name leaves the current file as it was, and is spoken only as refused.
+                if (SiArchivo)
+                {
+                    EMPrincipal.nomeArquivo = actual;
+                    return;
+                }
+                // Queued after ArquivoCompara's messages on the success path.
                 reproduce.SpeakAsync(IdiomaPrirario.IdiomaSubmenu(406) + IdiomaPrirario.IdiomaSubmenu(599));
             }
             catch

@@ -128,6 +128,7 @@ namespace SYNENEX.AjudaMax
         private void TTeclado_Load(object sender, EventArgs e)
         {
             ReproduceVoz.reproduce.SpeakAsync(lTTeclado1.Text);
+            CuentaESC = 0;
             rtTTeclado1.Clear();
             rtTTeclado1.Focus();
             // This overrides the 9.75 pt font set in InitializeComponent, so the large-type size

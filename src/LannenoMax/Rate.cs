@@ -109,10 +109,10 @@ namespace SYNENEX.LannenoMax
 					ReproduceVoz.reproduce.Rate = NumRate;
 					FocoLimpa();
 					e.Handled = true;
+					Close();
 					PresentaForm.Configuraciones.Close();
 					AjudaMax.ConfigAudio.configRea = true;
 					ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(412));
-					Close();
 					// SpeakAsync queues prompts, so this one is spoken after prompt 412 even
 					// though the form has already closed.
 					ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(603));
