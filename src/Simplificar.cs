@@ -212,7 +212,7 @@ namespace SYNENEX
             {              
 
                 if (LbSimplificar.SelectedIndex == 0)
-                    ReproduceVoz.Reproduce.ReproduceSMA(615);
+                    ReproduceVoz.Reproduce.ReproduceSMA(15);
 
                 // Rows past 7 do nothing. ShowDialog blocks until SimExp closes, so the check
                 // below sees its result.

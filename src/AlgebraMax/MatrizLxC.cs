@@ -19,7 +19,8 @@ namespace SYNENEX.AlgebraMax
         public static int tamano = 0;
         public static bool activado = false;
         /// <summary>
-        /// These are static, so positions and flags outlive one instance of the form.
+        /// These are static, so positions and flags outlive one instance of the form; Load puts
+        /// the positions, and the focus, back at the first cell.
         /// </summary>
         public static int NumC = 1, NumF = 0, L = 0, C = 1;
         public static int NunTexBox;
@@ -41,6 +42,8 @@ namespace SYNENEX.AlgebraMax
                 rt88, rt89, rt91, rt92, rt93, rt94, rt95, rt96, rt97, rt98, rt99};
             NColum = new List<Label>() { C1, C2, C3, C4, C5, C6, C7, C8, C9 };
             NFila = new List<Label>() { F1, F2, F3, F4, F5, F6, F7, F8, F9 };
+            NumC = 1; NumF = 0; L = 0; C = 1;
+            ActiveControl = rt11;
             lMatrizLC1.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(639);//Introducir Matriz
             TamanoMatriz(IntroducirMatriz.NumL, IntroducirMatriz.NumC);
             ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(364) + Convert.ToString(IntroducirMatriz.NumL) + Idioma.IdiomaPrirario.IdiomaSubmenu(706) + Convert.ToString(IntroducirMatriz.NumC));

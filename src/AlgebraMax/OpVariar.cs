@@ -111,7 +111,11 @@ namespace SYNENEX.AlgebraMax
                     // window still closes.
                     if (rtLabel != "")
                     {
+                        // Eigenvectors are found exactly, as Serie does: with floats Maxima finds none.
+                        bool exacto = rtOpVarias3.Text == "eigenvectors";
+                        if (exacto) MaximaCompiler.Maxima.EvalPrueba("1*numer: false");
                         string rtSaida = MaximaCompiler.Maxima.EvalPrueba(rtLabel);
+                        if (exacto) MaximaCompiler.Maxima.EvalPrueba("1*numer: true");
 
                         // Output ending in "^", ";" or "nil." is treated as an error. Anything
                         // else is a result.

@@ -206,7 +206,10 @@ namespace SYNENEX.CalculoMax
                     if (rtLimite5.Text == "1") { cadena = "limit(" + rtLimite3.Text + "," + rtLimite2.Text + "," + rtLimite4.Text + ",plus)"; }
                     if (rtLimite5.Text == "2") { cadena = "limit(" + rtLimite3.Text + "," + rtLimite2.Text + "," + rtLimite4.Text + ",minus)"; }
                     cadena = PresentaForm.MenuEditor.ComparaResposta(cadena);
+                    // Exact, as Serie does, so that a point such as %pi or %e stays exact.
+                    MaximaCompiler.Maxima.EvalPrueba("1*numer: false");
                     SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Resultado(cadena);
+                    MaximaCompiler.Maxima.EvalPrueba("1*numer: true");
                     FocoLimpa();
                 }
                 catch { }

@@ -47,12 +47,15 @@ namespace SYNENEX.GraficaMax
         }
 
         /// <summary>
-        /// Asks Maxima for the values of the expression across the interval; false when its reply
-        /// is not a list of them.
+        /// Asks Maxima for the values of the expression across the interval, und at a point where
+        /// it has none; false, with no curve, when its reply is not a list of them or no point has
+        /// a value.
         /// </summary>
         public bool Calcula(string expresion, string inf, string sup)
         {
-            string respuesta = MaximaCompiler.Maxima.EvalPrueba("float(makelist(ev(" + expresion + ",x=(" + inf + ")+i*((" + sup + ")-(" + inf + "))/" + Puntos + "),i,0," + Puntos + "))");
+            valores = null;
+            pbGrafico2D.Invalidate();
+            string respuesta = MaximaCompiler.Maxima.EvalPrueba("block([errormsg:false],makelist(block([v:errcatch(float(ev(" + expresion + ",x=(" + inf + ")+i*((" + sup + ")-(" + inf + "))/" + Puntos + ")))],if v=[] then und else first(v)),i,0," + Puntos + "))");
             if (!respuesta.StartsWith("[") || !respuesta.EndsWith("]$"))
             {
                 PresentaForm.MenuEditor.ApresentaErrorsMenu(respuesta, 0);
@@ -64,6 +67,12 @@ namespace SYNENEX.GraficaMax
             {
                 if (!double.TryParse(lista[i], NumberStyles.Float, CultureInfo.InvariantCulture, out valores[i]))
                     valores[i] = double.NaN;
+            }
+            if (Array.TrueForAll(valores, double.IsNaN))
+            {
+                valores = null;
+                ReproduceVoz.Reproduce.Errores(4);
+                return false;
             }
             inferior = double.Parse(MaximaCompiler.Maxima.EvalPrueba("float(" + inf + ")").TrimEnd('$'), CultureInfo.InvariantCulture);
             superior = double.Parse(MaximaCompiler.Maxima.EvalPrueba("float(" + sup + ")").TrimEnd('$'), CultureInfo.InvariantCulture);
