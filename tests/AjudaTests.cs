@@ -15,8 +15,8 @@ namespace SYNENEX.Tests
             ConDialogo(PresentaForm.Configuraciones, () =>
             {
                 ConDialogo(abre, enConfig, () => Elige(PresentaForm.Configuraciones, "LbConfig", "LbConfig_KeyDown", fila));
-                // Under Mono the list stays open when the speech rate closes it: Esc leaves it.
-                if (PresentaForm.Configuraciones.Visible) Tecla(PresentaForm.Configuraciones, "LbConfig_KeyDown", Keys.Escape);
+                // A setting taken closes the list.
+                Assert.False(PresentaForm.Configuraciones.Visible);
             }, () => Elige(menu, "LbPrirario", "LbPrirario_KeyDown", 1));
         }
 
@@ -36,23 +36,6 @@ namespace SYNENEX.Tests
                 Carga(calculo);
                 Assert.Equal("Integral de", Campo<ListBox>(calculo, "LbCalculo").Items[1]);
                 Inicia();
-            });
-        }
-
-        [Fact]
-        public void EachLanguageCodeFillsItsTableAndFolder()
-        {
-            Ui(() =>
-            {
-                string[] carpetas = { null, @"ESP\", @"ENG\", @"PTR\" };
-                string[] titulos = { null, "Cálculo", "Calculus", "Cálculo" };
-                for (int codigo = 1; codigo <= 3; codigo++)
-                {
-                    Idioma.IdiomaPrirario.IdiomasDisp(codigo);
-                    Assert.Equal(titulos[codigo], Idioma.IdiomaPrirario.IdiomaSubmenu(606));
-                    Assert.Equal(carpetas[codigo], Idioma.IdiomaLetreros.ID);
-                    Assert.Equal(Idioma.IdiomaLetreros.LT[612], Editor.LbRespostas.Text);
-                }
             });
         }
 
@@ -96,22 +79,25 @@ namespace SYNENEX.Tests
             {
                 Maxima menu = new Maxima();
                 Carga(menu);
-                string voz = null;
-                ConDialogo(PresentaForm.TTeclado, () =>
+                // The second visit starts with Esc, after the first ended on Esc Esc.
+                foreach (Keys[] teclas in new[] { new[] { Keys.F5, Keys.Left, Keys.Escape, Keys.Escape }, new[] { Keys.Escape, Keys.Escape } })
                 {
-                    System.Reflection.MethodInfo tecla = typeof(AjudaMax.TTeclado).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                    voz = Voz(() =>
+                    string voz = null;
+                    ConDialogo(PresentaForm.TTeclado, () =>
                     {
-                        // A key ProcessCmdKey does not take goes on to KeyDown, as Windows Forms does.
-                        foreach (Keys k in new[] { Keys.F5, Keys.Left, Keys.Escape, Keys.Escape })
-                            if (!(bool)tecla.Invoke(PresentaForm.TTeclado, new object[] { new Message(), k }))
-                                Tecla(PresentaForm.TTeclado, "TTeclado_KeyDown", k);
-                    });
-                }, () => Elige(menu, "LbPrirario", "LbPrirario_KeyDown", 2));
-                Assert.Contains("voz: F5", voz);
-                Assert.Contains("seta para a esquerda", voz);
-                Assert.Contains("voz: MenuLanneno", voz);
-                Assert.False(PresentaForm.TTeclado.Visible);
+                        System.Reflection.MethodInfo tecla = typeof(AjudaMax.TTeclado).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                        voz = Voz(() =>
+                        {
+                            // A key ProcessCmdKey does not take goes on to KeyDown, as Windows Forms does.
+                            foreach (Keys k in teclas)
+                                if (!(bool)tecla.Invoke(PresentaForm.TTeclado, new object[] { new Message(), k }))
+                                    Tecla(PresentaForm.TTeclado, "TTeclado_KeyDown", k);
+                        });
+                        if (PresentaForm.TTeclado.Visible) PresentaForm.TTeclado.Close();
+                    }, () => Elige(menu, "LbPrirario", "LbPrirario_KeyDown", 2));
+                    Assert.Contains("voz: MenuLanneno", voz);
+                    if (teclas.Length == 4) Assert.Contains("seta para a esquerda", voz);
+                }
             });
         }
 

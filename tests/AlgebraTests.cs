@@ -44,6 +44,34 @@ namespace SYNENEX.Tests
         }
 
         [Fact]
+        public void EachMatrixEnteredStartsAtItsFirstCell()
+        {
+            Ui(() =>
+            {
+                Inicia();
+                foreach (int tabs in new[] { 1, 8 })
+                {
+                    string voz = null;
+                    ConDialogo(PresentaForm.IngresoMa, () =>
+                    {
+                        Escribe(PresentaForm.IngresoMa, "rtInMatriz2", tabs == 1 ? "3" : "2");
+                        Escribe(PresentaForm.IngresoMa, "rtInMatriz3", tabs == 1 ? "3" : "2");
+                        ConDialogo(PresentaForm.MatrizLxC, () =>
+                        {
+                            Assert.Same(PresentaForm.MatrizLxC.Rtext[0], PresentaForm.MatrizLxC.ActiveControl);
+                            voz = Voz(() => { for (int i = 0; i < tabs; i++) Tecla(PresentaForm.MatrizLxC, "rtMatrizLC1_KeyUp", Keys.Tab); });
+                            // Tab's own move of the focus.
+                            PresentaForm.MatrizLxC.ActiveControl = PresentaForm.MatrizLxC.Rtext[1];
+                            Tecla(PresentaForm.MatrizLxC, "MatrizLxC_KeyDown", Keys.Escape);
+                        }, () => Tecla(PresentaForm.IngresoMa, "rtInMatriz3_KeyDown", Keys.Enter));
+                    }, () => PresentaForm.IngresoMa.ShowDialog());
+                    Assert.StartsWith("voz: Linha, 1Coluna, 2", voz);
+                    if (tabs == 8) Assert.Contains("voz: Linha, 2Coluna, 2", voz);
+                }
+            });
+        }
+
+        [Fact]
         public void MatrixOperationsOfATypedOrAnEnteredMatrix()
         {
             Ui(() =>
@@ -52,6 +80,9 @@ namespace SYNENEX.Tests
                 Assert.Equal("matrix([-2.0,1.0],[1.5,-0.5])", Ejecuta(PresentaForm.OpVariar, "rtOpVarias2_KeyDown", "rtOpVarias2", M));
                 Algebra.OpMatriz = 5;
                 Assert.Equal("-2", Ejecuta(PresentaForm.OpVariar, "rtOpVarias2_KeyDown", "rtOpVarias2", M));
+                Algebra.OpMatriz = 7;
+                Assert.Equal("[[[-(sqrt(33)-5)/2,(sqrt(33)+5)/2],[1,1]], [[[1,-(sqrt(33)-3)/4]],[[1,(sqrt(33)+3)/4]]]]",
+                    Ejecuta(PresentaForm.OpVariar, "rtOpVarias2_KeyDown", "rtOpVarias2", M));
                 Algebra.OpMatriz = 9;
                 Inicia();
                 ConDialogo(PresentaForm.OpVariar, () =>
@@ -153,6 +184,7 @@ namespace SYNENEX.Tests
                 };
                 Simplificar menu = new Simplificar();
                 Carga(menu);
+                Assert.Contains("voz: Opção inválida", Voz(() => Elige(menu, "LbSimplificar", "LbSimplificar_KeyDown", 0)));
                 for (int fila = 1; fila <= 7; fila++)
                 {
                     Inicia();
@@ -167,37 +199,68 @@ namespace SYNENEX.Tests
             });
         }
 
+        /// <summary>
+        /// Graph, 2-D: in one opening of the dialog, types each expression over the limits and
+        /// presses Enter; returns what the last one speaks.
+        /// </summary>
+        static string Grafica(string inferior, string superior, params string[] expresiones)
+        {
+            GraficaMax.Grafico2D grafico = PresentaForm.Grafico2D;
+            string voz = null;
+            ConDialogo(grafico, () =>
+            {
+                Escribe(grafico, "rtGrafico2D3", inferior);
+                Escribe(grafico, "rtGrafico2D4", superior);
+                foreach (string expresion in expresiones)
+                {
+                    Escribe(grafico, "rtGrafico2D2", expresion);
+                    voz = Voz(() => Tecla(grafico, "rtGrafico2D_KeyDown", Keys.Enter, Campo<RichTextBox>(grafico, "rtGrafico2D4")));
+                }
+                grafico.Close();
+            }, () => grafico.ShowDialog());
+            return voz;
+        }
+
         [Fact]
         public void GraphTakesItsPointsFromTheExpression()
         {
             Ui(() =>
             {
                 Inicia();
-                GraficaMax.Grafico2D grafico = PresentaForm.Grafico2D;
-                string voz = null;
-                ConDialogo(grafico, () =>
-                {
-                    Escribe(grafico, "rtGrafico2D2", "x^2");
-                    Escribe(grafico, "rtGrafico2D3", "-2");
-                    Escribe(grafico, "rtGrafico2D4", "2");
-                    voz = Voz(() => Tecla(grafico, "rtGrafico2D_KeyDown", Keys.Enter, Campo<RichTextBox>(grafico, "rtGrafico2D4")));
-                    grafico.Close();
-                }, () => grafico.ShowDialog());
-                Assert.Equal(101, grafico.valores.Length);
-                Assert.Equal(4.0, grafico.valores[0], 6);
-                Assert.Equal(0.0, grafico.valores[50], 6);
-                Assert.Equal(1.0, grafico.valores[75], 6);
+                string voz = Grafica("-2", "2", "x^2");
+                double[] valores = PresentaForm.Grafico2D.valores;
+                Assert.Equal(101, valores.Length);
+                Assert.Equal(4.0, valores[0], 6);
+                Assert.Equal(0.0, valores[50], 6);
+                Assert.Equal(1.0, valores[75], 6);
                 Assert.Contains("voz: Gráficos, x^2", voz);
             });
         }
 
         [Fact]
-        public void GraphOfAWrongExpressionIsReported()
+        public void GraphLeavesOutOnlyThePointsWithNoValue()
         {
             Ui(() =>
             {
                 Inicia();
-                Assert.False(PresentaForm.Grafico2D.Calcula("x^2+", "-2", "2"));
+                Grafica("-1", "1", "1/x");
+                double[] valores = PresentaForm.Grafico2D.valores;
+                Assert.Equal(-1.0, valores[0], 6);
+                Assert.True(double.IsNaN(valores[50]));
+                Assert.Equal(1.0, valores[100], 6);
+            });
+        }
+
+        [Fact]
+        public void GraphOfAWrongExpressionIsReportedAndDrawsNothing()
+        {
+            Ui(() =>
+            {
+                Inicia();
+                Assert.Contains("voz: Sintaxe incorreta", Grafica("-2", "2", "x^2", "x^2+"));
+                Assert.Null(PresentaForm.Grafico2D.valores);
+                Assert.Contains("voz: Erro no ingreso de Dados", Grafica("-2", "2", "x^2", "1/(x-x)"));
+                Assert.Null(PresentaForm.Grafico2D.valores);
             });
         }
     }

@@ -44,8 +44,11 @@ namespace SYNENEX.Tests
                 string nombre = "nuevo" + DateTime.Now.Ticks;
                 Nuevo(nombre);
                 Assert.Equal(EMPrincipal.TipoPrompt, File.ReadAllText(Documento(nombre)));
+                Nuevo(nombre + "b");
                 string voz = Nuevo(nombre);
                 Assert.Contains("O arquivo ,," + nombre + ",, Já existe", voz);
+                Assert.DoesNotContain("Criado", voz);
+                Assert.Equal(EMPrincipal.rotaArquivo + nombre + "b.txt", EMPrincipal.nomeArquivo);
             });
         }
 
@@ -114,8 +117,8 @@ namespace SYNENEX.Tests
                 Inicia();
                 Editor.rtEditor4.Text = "3*x^2\n";
                 Assert.Contains("3*x^2", Imprime(4));
-                EMPrincipal.TextoImprimir = ">> diff(x^3,x)";
-                Assert.Contains("(x^3,x)", Imprime(5));
+                Editor.rtEditor.Text = ">> diff(x^4,x)";
+                Assert.Contains("(x^4,x)", Imprime(5));
             });
         }
 

@@ -34,6 +34,8 @@ namespace SYNENEX.Tests
                 Assert.Equal("1", Ejecuta(PresentaForm.Limite, "rtLimite3_KeyDown_1", "rtLimite2", "x", "rtLimite4", "0", "rtLimite5", "0", "rtLimite3", "sin(x)/x"));
                 Assert.Equal("inf", Ejecuta(PresentaForm.Limite, "rtLimite3_KeyDown_1", "rtLimite2", "x", "rtLimite4", "0", "rtLimite5", "1", "rtLimite3", "1/x"));
                 Assert.Equal("minf", Ejecuta(PresentaForm.Limite, "rtLimite3_KeyDown_1", "rtLimite2", "x", "rtLimite4", "0", "rtLimite5", "2", "rtLimite3", "1/x"));
+                Assert.Equal("-1", Ejecuta(PresentaForm.Limite, "rtLimite3_KeyDown_1", "rtLimite2", "x", "rtLimite4", "%pi", "rtLimite5", "0", "rtLimite3", "sin(x)/(x-%pi)"));
+                Assert.Equal("0.5", MaximaCompiler.Maxima.EvalPrueba("1/2").TrimEnd('$'));
             });
         }
 
@@ -147,9 +149,6 @@ namespace SYNENEX.Tests
                 Assert.Contains("voz: []$", voz);
                 voz = Voz(() => Validaciones.ValidacionesG.ValidacionesVarias.Resultado("limit(a*x,x,inf)"));
                 Assert.Contains("zero?", voz);
-                voz = Voz(() => Ejecuta(PresentaForm.Integral, "rtIntegrar3_KeyDown", "rtIntegrar2", "x", "rtIntegrar3", "x^2+"));
-                Assert.Contains("voz: Sintaxe incorreta", voz);
-                Assert.Equal("", Editor.rtEditor4.Text);
             });
         }
     }

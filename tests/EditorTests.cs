@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,6 +12,21 @@ namespace SYNENEX.Tests
         {
             Programa.Editor.rtEditor.Text += linea;
             Programa.Editor.rtEditor.SelectionStart = Programa.Editor.rtEditor.Text.Length;
+        }
+
+        [Fact]
+        public void StartShowsTheEditorInPortugueseAndSpeaksTheWelcome()
+        {
+            Programa.Ui(() =>
+            {
+                Idioma.IdiomaPrirario.IdiomasDisp(2);
+                Programa.Editor.Visible = false;
+                string voz = Programa.Voz(() => Programa.Carga(new MenuPrincipal()));
+                Assert.Contains("voz: Lanneno, sistema algébrico computacional", voz);
+                Assert.True(Programa.Editor.Visible);
+                Assert.Equal(@"PTR\", Idioma.IdiomaLetreros.ID);
+                Assert.Equal("Cálculo", Idioma.IdiomaPrirario.IdiomaSubmenu(606));
+            });
         }
 
         [Fact]
@@ -41,6 +58,45 @@ namespace SYNENEX.Tests
                 voz = Programa.Voz(() => Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.Enter));
                 Assert.Contains("voz: Sintaxe incorreta", voz);
                 Assert.Equal(">> diff(x^3,x", Programa.Editor.rtEditor.Text);
+            });
+        }
+
+        [Fact]
+        public void CommandAfterAWrappedLineIsTheCaretsLine()
+        {
+            Programa.Ui(() =>
+            {
+                Programa.Inicia();
+                Escribe("expand((x+1)^12)");
+                Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.Enter);
+                Escribe("2+3");
+                Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.Enter);
+                Assert.Equal("5", Programa.Resultado);
+            });
+        }
+
+        /// <summary>Types into the editor as the keyboard does (WM_CHAR), so that undo records it.</summary>
+        static void Teclea(string texto)
+        {
+            MethodInfo wndProc = typeof(RichTextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in texto)
+                wndProc.Invoke(Programa.Editor.rtEditor, new object[] { Message.Create(Programa.Editor.rtEditor.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+        }
+
+        [Fact]
+        public void UndoAndRedoActOnWhatWasTypedAfterTheResult()
+        {
+            Programa.Ui(() =>
+            {
+                Programa.Inicia();
+                Teclea("diff(x^3,x)");
+                Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.Enter);
+                Teclea("y+1");
+                Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.Control | Keys.Z);
+                Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.Control | Keys.Z);
+                Assert.Equal(">> diff(x^3,x)\n3*x^2\n>> ", Programa.Editor.rtEditor.Text);
+                Programa.Tecla(Programa.Editor, "rtEditor_KeyDown", Keys.Control | Keys.Y);
+                Assert.Equal(">> diff(x^3,x)\n3*x^2\n>> y+1", Programa.Editor.rtEditor.Text);
             });
         }
     }

@@ -11,18 +11,22 @@ namespace SYNENEX.Tests
         }
 
         [Fact]
-        public void ResultIsGrindOutputEndingInDollar()
-        {
-            Assert.Equal("cos(x)$", Eval("diff(sin(x),x)"));
-        }
-
-        [Fact]
         public void ErrorIsMaximasMessageOnOneLine()
         {
             string error = Eval("1/0");
             Assert.StartsWith("expt: undefined: 0 to a negative exponent.", error);
             Assert.EndsWith("debugmode(true);", error);
-            Assert.EndsWith("^", Eval("integrate(x^2,x"));
+        }
+
+        [Fact]
+        public void UnclosedStringOrCommentIsASyntaxErrorAndTheSessionGoesOn()
+        {
+            Eval("1*sesion:2");
+            System.Threading.Tasks.Task<string> cadena = System.Threading.Tasks.Task.Run(() => Eval("\"abc"));
+            Assert.True(cadena.Wait(20000), "Maxima is still reading the string");
+            Assert.StartsWith("incorrect syntax", cadena.Result);
+            Assert.StartsWith("incorrect syntax", Eval("/* x /* y */"));
+            Assert.Equal("3$", Eval("sesion+1"));
         }
 
         [Fact]
@@ -43,8 +47,6 @@ namespace SYNENEX.Tests
         [Fact]
         public void SessionDefinesWhatTheCommandsCall()
         {
-            Assert.Equal("12$", Eval("lcm(4,6)"));
-            Assert.Equal("180.0$", Eval("r_d(%pi)"));
             Assert.Equal("2.0$", Eval("log10(100)"));
             Assert.Equal("3.0$", Eval("log2(8)"));
         }

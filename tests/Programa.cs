@@ -12,8 +12,8 @@ using Xunit;
 namespace SYNENEX.Tests
 {
     /// <summary>
-    /// Starts the program's shared state as MenuPrincipal does (tables, language, editor), and
-    /// works its forms: fills their boxes and sends keys to their handlers, as a user would.
+    /// Starts the program through MenuPrincipal's Load (tables, language, editor), and works its
+    /// forms: fills their boxes and sends keys to their handlers, as a user would.
     /// </summary>
     static class Programa
     {
@@ -29,11 +29,8 @@ namespace SYNENEX.Tests
             hilo.SetApartmentState(ApartmentState.STA);
             hilo.IsBackground = true;
             hilo.Start();
-            Ui(() =>
-            {
-                Validaciones.VariablesG.VariablesGenerales.AsignaInfo();
-                Idioma.IdiomaPrirario.IdiomasDisp(3);
-            });
+            Ui(() => typeof(MenuPrincipal).GetMethod("MenuPrincipal_Load", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(new MenuPrincipal(), new object[] { null, EventArgs.Empty }));
         }
 
         /// <summary>Runs a test's steps on the program's thread.</summary>
@@ -135,15 +132,17 @@ namespace SYNENEX.Tests
         }
 
         /// <summary>
-        /// Runs accion, which opens a modal form; once that form is shown, enDialogo works it
+        /// Runs accion, which must open a modal form; once that form is shown, enDialogo works it
         /// (and must close it).
         /// </summary>
         public static void ConDialogo(Form dialogo, Action enDialogo, Action accion)
         {
             ExceptionDispatchInfo fallo = null;
+            bool mostrado = false;
             EventHandler alMostrar = null;
             alMostrar = (s, e) =>
             {
+                mostrado = true;
                 dialogo.Shown -= alMostrar;
                 dialogo.BeginInvoke(new Action(() =>
                 {
@@ -157,7 +156,9 @@ namespace SYNENEX.Tests
             };
             dialogo.Shown += alMostrar;
             accion();
+            dialogo.Shown -= alMostrar;
             if (fallo != null) fallo.Throw();
+            Assert.True(mostrado, dialogo.Name + " did not open");
         }
     }
 }

@@ -79,7 +79,7 @@ namespace SYNENEX.EcuacionesMax
                 try
                 {
                     // Each field becomes a Maxima list. Expression "x+y=3, x-y=1" and variables
-                    // "x, y" give "solve([x+y=3, x-y=1],[x, y])".
+                    // "x,y" give "solve([x+y=3, x-y=1],[x,y])".
                     string Solve = "solve([" + rtResolver3.Text + "],[" + rtResolver2.Text + "])";
                     Solve = MenuEditor.ComparaResposta(Solve);
                     ValidacionesG.ValidacionesVarias.Resultado(Solve);
@@ -119,7 +119,7 @@ namespace SYNENEX.EcuacionesMax
             if (!ConfigAudio.AudioNull) Reproduce.RepArquivosWaw(e.KeyChar);
         }
         /// <summary>
-        /// The variable box does not speak keys. NoNumeros decides whether the character is
+        /// The variable box does not speak keys. NoNumerosSicoma decides whether the character is
         /// dropped.
         /// </summary>
         private void rtResolver2_KeyPress(object sender, KeyPressEventArgs e)

@@ -107,7 +107,7 @@ namespace SYNENEX.Validaciones
                     return;
 
                 }
-                // The codes follow row position (1 "0", 2 "pi", 3 "e", 4 "inf", 5 "minf"), so the
+                // The codes follow row position (1 "0", 2 "%pi", 3 "%e", 4 "inf", 5 "minf"), so the
                 // file must keep this order.
                 if (LbLimitePonto.SelectedIndex == 1)
                 {
