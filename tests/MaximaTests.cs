@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Xunit;
 
 namespace SYNENEX.Tests
@@ -19,12 +20,12 @@ namespace SYNENEX.Tests
         }
 
         [Fact]
-        public void UnclosedStringOrCommentIsASyntaxErrorAndTheSessionGoesOn()
+        public async Task UnclosedStringOrCommentIsASyntaxErrorAndTheSessionGoesOn()
         {
             Eval("1*sesion:2");
-            System.Threading.Tasks.Task<string> cadena = System.Threading.Tasks.Task.Run(() => Eval("\"abc"));
-            Assert.True(cadena.Wait(20000), "Maxima is still reading the string");
-            Assert.StartsWith("incorrect syntax", cadena.Result);
+            Task<string> cadena = Task.Run(() => Eval("\"abc"));
+            Assert.Same(cadena, await Task.WhenAny(cadena, Task.Delay(20000)));
+            Assert.StartsWith("incorrect syntax", await cadena);
             Assert.StartsWith("incorrect syntax", Eval("/* x /* y */"));
             Assert.Equal("3$", Eval("sesion+1"));
         }
