@@ -76,7 +76,6 @@ namespace SYNENEX.GraficaMax
             }
             inferior = double.Parse(MaximaCompiler.Maxima.EvalPrueba("float(" + inf + ")").TrimEnd('$'), CultureInfo.InvariantCulture);
             superior = double.Parse(MaximaCompiler.Maxima.EvalPrueba("float(" + sup + ")").TrimEnd('$'), CultureInfo.InvariantCulture);
-            pbGrafico2D.Invalidate();
             return true;
         }
 
