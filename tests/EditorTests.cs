@@ -19,12 +19,12 @@ namespace SYNENEX.Tests
         {
             Programa.Ui(() =>
             {
-                Idioma.IdiomaPrirario.IdiomasDisp(2);
+                Idioma.STIdioma = 2;
                 Programa.Editor.Visible = false;
                 string voz = Programa.Voz(() => Programa.Carga(new MenuPrincipal()));
                 Assert.Contains("voz: Lanneno, sistema algébrico computacional", voz);
                 Assert.True(Programa.Editor.Visible);
-                Assert.Equal(@"PTR\", Idioma.IdiomaLetreros.ID);
+                Assert.Equal(3, Idioma.STIdioma);
                 Assert.Equal("Cálculo", Idioma.IdiomaPrirario.IdiomaSubmenu(606));
             });
         }
