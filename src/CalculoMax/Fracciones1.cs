@@ -23,6 +23,8 @@ namespace SYNENEX.CalculoMax
 
         private void Fracciones1_Load(object sender, EventArgs e)
         {
+            // Enter sets it again; leaving with Escape leaves it empty, as Fracciones does.
+            Fracciones.FraccioIn = "";
             this.lFracc1.Text = IdiomaPrirario.IdiomaSubmenu(392);
             this.lFracc2.Text = IdiomaPrirario.IdiomaSubmenu(393);
             this.lFracc3.Text = IdiomaPrirario.IdiomaSubmenu(394);

@@ -29,7 +29,7 @@ namespace SYNENEX.CalculoMax
         public static void generarBAT()
         {
 
-            String text = "cd " + ROOT + "\n"+ 
+            String text = "cd /d " + ROOT + "\n"+ 
                            "csc " + FILE+" /r:MaximaSharp.dll "+ "\n";
 
             fileWrite(ROOT+"arquivobat.bat", text);
@@ -39,7 +39,7 @@ namespace SYNENEX.CalculoMax
         public static void generarBAT2()
         {
 
-            String text = "cd " + ROOT + "\n" +
+            String text = "cd /d " + ROOT + "\n" +
                            FILENOEXT + ".exe";
 
             fileWrite(ROOT + "arquivobat2.bat", text);

@@ -95,7 +95,7 @@ namespace SYNENEX.CalculoMax
                     ValidacionesVarias.Resultado(aDarMaxima);
                     FocoLimpa();
                 }
-                catch { }
+                catch { ReproduceVoz.Reproduce.Errores(4); }
 
                 e.Handled = true;
                 Close();

@@ -199,10 +199,10 @@ namespace SYNENEX.CalculoMax
                 try
                 {
                     string cadena = "";
-                    // Direction codes: 0 is two-sided, 1 appends "plus" and 2 appends "minus". For
+                    // Direction codes: 0 (or none) is two-sided, 1 appends "plus" and 2 appends "minus". For
                     // example, expression x^2, variable x, point 2 and code 1 give
                     // "limit(x^2,x,2,plus)".
-                    if (rtLimite5.Text == "0") { cadena = "limit(" + rtLimite3.Text + "," + rtLimite2.Text + "," + rtLimite4.Text + ")"; }
+                    if (rtLimite5.Text == "0" || rtLimite5.Text == "") { cadena = "limit(" + rtLimite3.Text + "," + rtLimite2.Text + "," + rtLimite4.Text + ")"; }
                     if (rtLimite5.Text == "1") { cadena = "limit(" + rtLimite3.Text + "," + rtLimite2.Text + "," + rtLimite4.Text + ",plus)"; }
                     if (rtLimite5.Text == "2") { cadena = "limit(" + rtLimite3.Text + "," + rtLimite2.Text + "," + rtLimite4.Text + ",minus)"; }
                     cadena = PresentaForm.MenuEditor.ComparaResposta(cadena);

@@ -152,6 +152,7 @@ namespace SYNENEX.CalculoMax
                 }
                 catch
                 {
+                    ReproduceVoz.Reproduce.Errores(4);
                 }
                 // This runs even if evaluation threw, so Enter always closes the dialog.
                 e.Handled = true;

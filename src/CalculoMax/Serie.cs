@@ -245,6 +245,7 @@ namespace SYNENEX.CalculoMax
                 }
                 catch
                 {
+                    ReproduceVoz.Reproduce.Errores(4);
                 }
 
                 // This sits outside the try block, so Enter always closes the window, even when

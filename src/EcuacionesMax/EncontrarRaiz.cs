@@ -230,8 +230,8 @@ namespace SYNENEX.EcuacionesMax
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;
-                // Any failure while building or sending is swallowed, and the dialog still closes
-                // below. OperaExecutada is already true at that point.
+                // Any failure while building or sending is spoken as an error, and the dialog still
+                // closes below. OperaExecutada is already true at that point.
                 try
                 {                    
                     // Maxima's argument order is expression, variable, lower, upper, so the fields
@@ -245,6 +245,7 @@ namespace SYNENEX.EcuacionesMax
                 }
                 catch
                 {
+                    ReproduceVoz.Reproduce.Errores(4);
                 }
 
                 // Marks Enter as handled so the field does not process it as well.

@@ -45,7 +45,7 @@ namespace SYNENEX.EditarMax
         void rtEditar2_KeyDown(object sender, KeyEventArgs e)
         {
             reproduce.SpeakAsyncCancelAll();
-            Reproduce.ReproducciónActual(e, rtEditar1.Text);
+            Reproduce.ReproducciónActual(e, rtEditar2.Text);
             ValidacionesVarias.TeclasF(e, rtEditar2);
             ValidacionesVarias.Flechas(e, rtEditar2);
             if (e.KeyValue == (char)Keys.Escape)
@@ -80,7 +80,7 @@ namespace SYNENEX.EditarMax
                     ValidacionesVarias.Resultado(Mx);
                     FocoLimpa();
                 }
-                catch { }
+                catch { ReproduceVoz.Reproduce.Errores(4); }
                 e.Handled = true;
                 Close();
             }
