@@ -214,7 +214,7 @@ namespace SYNENEX.AlgebraMax
                         }
                     }
                 }
-                catch { }
+                catch { ReproduceVoz.Reproduce.Errores(4); }
                 // The dialog closes after Enter whether evaluation succeeded, failed or threw.
                 e.Handled = true;
                 Close();

@@ -85,8 +85,8 @@ namespace SYNENEX.AlgebraMax
             {
                 try
                 {
-                    // Convert.ToInt32 throws on empty or non-numeric text, and the empty catch
-                    // then leaves the dialog open with nothing spoken.
+                    // Convert.ToInt32 throws on empty or non-numeric text, and the catch then
+                    // speaks the error and leaves the dialog open.
                     NumL = Convert.ToInt32(rtInMatriz2.Text);
                     NumC = Convert.ToInt32(rtInMatriz3.Text);
 
@@ -100,6 +100,7 @@ namespace SYNENEX.AlgebraMax
                 }
                 catch
                 {
+                    ReproduceVoz.Reproduce.Errores(4);
                 }
             }
         }
@@ -217,7 +218,7 @@ namespace SYNENEX.AlgebraMax
                 }
                 catch
                 {
-
+                    ReproduceVoz.Reproduce.Errores(4);
                 }
             }
             // Alt+T opens the type chooser and copies the chosen value into field 4.

@@ -224,9 +224,10 @@ namespace SYNENEX.AlgebraMax
                         {
                             if (PresentaForm.OpVariar.opActiv || PresentaForm.PolCaract.PolCara)
                             {
+                                // Only the leading "1*" is dropped; a cell may hold "1*" too.
+                                if (matrix.StartsWith("1*")) matrix = matrix.Substring("1*".Length);
                                 if (PresentaForm.OpVariar.opActiv)
                                 {
-                                    if (matrix.StartsWith("1*")) matrix = matrix.Replace("1*", "");
                                     PresentaForm.OpVariar.rtOpVarias2.AppendText(matrix);
                                 }
 
@@ -264,9 +265,10 @@ namespace SYNENEX.AlgebraMax
                 }
                 catch
                 {
+                    ReproduceVoz.Reproduce.Errores(4);
                 }
-                // Runs whether evaluation succeeded, failed or threw, because the catch swallows
-                // every exception.
+                // Runs whether evaluation succeeded, failed or threw; a throw is spoken as an
+                // error.
                 e.Handled = true;
                 this.Close();
             }
@@ -280,14 +282,14 @@ namespace SYNENEX.AlgebraMax
                 {
                     if (NumF < IntroducirMatriz.NumL - 1)
                     {
-                        L = NumF;
-
                         NumF = NumF + 1;
                     }
                     else
                     {
                         NumF = 0;
                     }
+                    // The row Tab just moved to, as the announcement names it.
+                    L = NumF;
 
                     ReproduceVoz.reproduce.SpeakAsyncCancelAll();
                     ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(363) + NFila[NumF].Text + Idioma.IdiomaPrirario.IdiomaSubmenu(362) + NColum[0].Text);

@@ -139,9 +139,9 @@ namespace SYNENEX.AlgebraMax
                         }
                     }
                 }
-                catch { }
-                // Reached even when evaluation throws, because the catch above swallows the error.
-                // Enter is consumed and the window closes.
+                catch { ReproduceVoz.Reproduce.Errores(4); }
+                // Reached even when evaluation throws, after the error is spoken. Enter is
+                // consumed and the window closes.
                 e.Handled = true;
                 Close();
             }

@@ -53,10 +53,10 @@ namespace SYNENEX.Validaciones
                 // Prompt 416 is spoken on opening and again with F5.
                 ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(416));
                 string linha;
-                StreamReader sr = new StreamReader(
+                using (StreamReader sr = new StreamReader(
                                     EMPrincipal.rotaLetreros +
                                     Idioma.IdiomaLetreros.ID + 
-                                    lExpressoes.Text + ".txt", Encoding.Default);
+                                    lExpressoes.Text + ".txt", Encoding.Default))
 
                 while ((linha = sr.ReadLine()) != null)
                 {
@@ -108,8 +108,9 @@ namespace SYNENEX.Validaciones
 
             if (e.KeyValue == (int)Keys.Enter)
             {
-                // Row 0 is not an expression; Enter there plays a prompt instead of choosing.
-                if (LbExpressoes.SelectedIndex == 0)
+                // Row 0 is not an expression, and an empty list has none; Enter there plays a
+                // prompt instead of choosing.
+                if (LbExpressoes.SelectedIndex <= 0)
                     ReproduceVoz.Reproduce.ReproduceSMA(15);
                 else
                 {
@@ -241,10 +242,10 @@ namespace SYNENEX.Validaciones
             LbFunciones.Text = "Funciones";
             ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(416));
             string linha;
-            StreamReader sr = new StreamReader(
+            using (StreamReader sr = new StreamReader(
                                 EMPrincipal.rotaLetreros +
                                 Idioma.IdiomaLetreros.ID + 
-                                LbFunciones.Text + ".txt", Encoding.Default);
+                                LbFunciones.Text + ".txt", Encoding.Default))
 
             while ((linha = sr.ReadLine()) != null)
             {

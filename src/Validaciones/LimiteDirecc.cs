@@ -32,8 +32,8 @@ namespace SYNENEX.Validaciones
                 string ln;
                 // The file name is built from the localized title, so a changed title needs a file
                 // renamed to match. Encoding.Default reads the file in the system ANSI code page.
-                StreamReader file =
-                    new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lLimiteDirec.Text + ".txt", Encoding.Default);
+                using (StreamReader file =
+                    new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lLimiteDirec.Text + ".txt", Encoding.Default))
                 while ((ln = file.ReadLine()) != null)
                 {
                     LbLimiteDirec.Items.Add(ln);

@@ -38,8 +38,8 @@ namespace SYNENEX.Validaciones
                 string ln;
                 // The file name comes from the localized title, read in the system ANSI code page.
                 // If the file is missing, the catch leaves an empty list.
-                StreamReader file =
-                    new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lLimitePonto.Text + ".txt", Encoding.Default);
+                using (StreamReader file =
+                    new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lLimitePonto.Text + ".txt", Encoding.Default))
                 while ((ln = file.ReadLine()) != null)
                 {
                     LbLimitePonto.Items.Add(ln);

@@ -43,8 +43,8 @@ namespace SYNENEX.Validaciones
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
                 ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(420));
                 string ln;
-                StreamReader file =
-                    new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + LOperadores.Text + ".txt", Encoding.Default);
+                using (StreamReader file =
+                    new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + LOperadores.Text + ".txt", Encoding.Default))
                 while ((ln = file.ReadLine()) != null)
                 {
                     LbOperadores.Items.Add(ln);

@@ -36,7 +36,7 @@ namespace SYNENEX.Validaciones
                 ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(360));
 
                 string line;
-                StreamReader file = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lbTMatriz.Text + ".txt", Encoding.Default);
+                using (StreamReader file = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lbTMatriz.Text + ".txt", Encoding.Default))
                 while ((line = file.ReadLine()) != null)
                 {
                     lbTMatriz.Items.Add(line);
@@ -71,7 +71,7 @@ namespace SYNENEX.Validaciones
 
             if (e.KeyValue == 13)
             {
-                if (lbTMatriz.SelectedIndex == 0) { ReproduceVoz.Reproduce.ReproduceSMA(15); return; }
+                if (lbTMatriz.SelectedIndex <= 0) { ReproduceVoz.Reproduce.ReproduceSMA(15); return; }
 
                 // Stored before Close so the caller can read it after the dialog ends.
                 ExArmazenada = lbTMatriz.SelectedItem.ToString();

@@ -21,8 +21,7 @@ namespace SYNENEX.Validaciones
         {
 
             /// <summary>
-            /// Any exception, for example from the Maxima call, is swallowed, and the user hears
-            /// nothing.
+            /// Any exception, for example from the Maxima call, is spoken as an input error.
             /// </summary>
             public static void Resultado(string ROP)
             {
@@ -44,7 +43,7 @@ namespace SYNENEX.Validaciones
 
                             // A "rat:" prefix means Maxima printed a rational-replacement notice
                             // before the value. Split('=') keeps the part after the first "=". If
-                            // there is no "=", [1] throws and the empty catch drops the result.
+                            // there is no "=", [1] throws and the catch speaks the error.
                             if (rs.StartsWith("rat:") == true)
                             {
                                 ValidacionesG.SoloExpre = rs.Split('=');
@@ -73,7 +72,7 @@ namespace SYNENEX.Validaciones
                     }
 
                 }
-                catch { }
+                catch { ReproduceVoz.Reproduce.Errores(4); }
 
             }
 
@@ -775,15 +774,13 @@ namespace SYNENEX.Validaciones
 
                             if (Expresion.StartsWith("solve") == true)
                             {
-                                // This is for the form solve([eqs],[vars]). Adding one skips the
-                                // "[" after "(", and subtracting two drops the "]," before the
-                                // first comma. Because it stops at the first comma, a list of
-                                // equations that itself holds commas will be cut short.
-                                SubExpresion2 = Expresion.Substring(Indice0 + "[".Length, Indice01 - "],".Length - Indice0);
-                                // This takes the text after "[" that follows the last comma and
-                                // stops before "])". A negative length makes Substring throw, and
-                                // the catch below then speaks message 417.
-                                SubExpresion3 = Expresion.Substring(IndiceF1 + "[".Length, IndiceF - "])".Length - IndiceF1);
+                                // This is for the form solve([eqs],[vars]): the equations lie
+                                // between "([" and "],[", the variables between "],[" and "])", so
+                                // lists that hold commas stay whole. Without "],[" Substring
+                                // throws, and the catch below then speaks message 417.
+                                int Listas = Expresion.IndexOf("],[");
+                                SubExpresion2 = Expresion.Substring(Indice0 + "[".Length, Listas - "[".Length - Indice0);
+                                SubExpresion3 = Expresion.Substring(Listas + "],[".Length, IndiceF - "]".Length - Listas - "],[".Length);
 
                                 PresentaForm.Resolver.ShowDialog();
                             }
