@@ -102,6 +102,9 @@ namespace SYNENEX
             }
             catch
             {
+                // Not saved: the name is refused as a used one is, and the error is spoken.
+                SiArchivo = true;
+                Reproduce.Errores(4);
             }
         }
 
@@ -148,9 +151,9 @@ namespace SYNENEX
 
                 e.Handled = true;
 
-                // Closes the save prompt and ends the program. This check does not depend on
-                // SiArchivo.
-                if (EMPrincipal.paraGrabar)
+                // Closes the save prompt and ends the program, once the file is saved; a refused
+                // name leaves this dialog open for another.
+                if (EMPrincipal.paraGrabar && !SiArchivo)
                 {
                     PresentaForm.SalvarPre.Close();
                     Reproduce.ReproduceSMA(12);

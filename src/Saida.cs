@@ -66,6 +66,7 @@ namespace SYNENEX
             // name.
             string texto = "";
             //carregando os letreros ou colocando os valores do idioma
+            using (Arq01)
             while ((texto = Arq01.ReadLine()) != null)
             {
                 LbSaida.Items.Add(texto);

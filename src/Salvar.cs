@@ -36,6 +36,7 @@ namespace SYNENEX
                 // rotaLetreros, then the language ID, then the heading, then .txt.
                 string texto = "";
                 //carregando os letreros ou colocando os valores do idioma
+                using (Arq01)
                 while ((texto = Arq01.ReadLine()) != null)
                 {
                     LbSalvar.Items.Add(texto);
@@ -81,10 +82,10 @@ namespace SYNENEX
                 }
                 //******************************************************
                 //S
-                if (e.KeyValue == 83 || e.KeyValue == 115 || e.KeyValue == 89 || e.KeyValue == 121 || e.KeyValue == 78 || e.KeyValue == 110)
+                if (e.KeyValue == 83 || e.KeyValue == 89 || e.KeyValue == 78)
                 {
                     // The S and Y keys (83, 89) answer yes; the N key (78) answers no.
-                    if (e.KeyValue == 83 || e.KeyValue == 115 || e.KeyValue == 89 || e.KeyValue == 121)
+                    if (e.KeyValue == 83 || e.KeyValue == 89)
                     {
                         activaSalvar = true;
                         // The operation is marked done here only when no exit follows the save.
@@ -134,7 +135,7 @@ namespace SYNENEX
                         // after the naming dialog returns.
                         Close();
                     }
-                    if (e.KeyValue == 78 || e.KeyValue == 110)
+                    if (e.KeyValue == 78)
                     {
                         // Declining still marks the operation as done; when leaving was requested,
                         // the program exits without saving.
@@ -159,7 +160,11 @@ namespace SYNENEX
             }
             catch
             {
-
+                // Not saved: the dialog stays open, nothing is marked done, and the error is
+                // spoken.
+                activaSalvar = false;
+                Arquivo.OperaExecutadaAr = false;
+                Reproduce.Errores(4);
             }
         }
         //************************************
@@ -311,6 +316,11 @@ namespace SYNENEX
             }
             catch
             {
+                // Not saved: the dialog stays open, nothing is marked done, and the error is
+                // spoken.
+                activaSalvar = false;
+                Arquivo.OperaExecutadaAr = false;
+                Reproduce.Errores(4);
             }
         }
         //************************************

@@ -72,9 +72,9 @@ namespace SYNENEX
             // The file name is built from the localized title shown in lArquivo, so changing text
             // 601 means renaming the entries file too. Encoding.Default reads it in the system
             // ANSI code page.
-            var file =
+            using (var file =
                 new StreamReader(SYNENEX.EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lArquivo.Text + ".txt",
-                    System.Text.Encoding.Default);
+                    System.Text.Encoding.Default))
             while ((linea = file.ReadLine()) != null)
             {
                 LbArquivo.Items.Add(linea);
@@ -349,9 +349,17 @@ namespace SYNENEX
             if (SYNENEX.EMPrincipal.nomeArquivo != SYNENEX.EMPrincipal.iniArquivo)
             {
                 OperaExecutadaAr = true;
-                PresentaForm.MenuEditor.rtEditor.SaveFile(SYNENEX.EMPrincipal.nomeArquivo,
-                    RichTextBoxStreamType.PlainText);
-                reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(407));
+                try
+                {
+                    PresentaForm.MenuEditor.rtEditor.SaveFile(SYNENEX.EMPrincipal.nomeArquivo,
+                        RichTextBoxStreamType.PlainText);
+                    reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(407));
+                }
+                catch
+                {
+                    // Not saved: the error is spoken.
+                    Reproduce.Errores(4);
+                }
             }
             else
                 PresentaForm.ArquivoNV.ShowDialog();

@@ -40,19 +40,42 @@ namespace SYNENEX.ArquivoMax
         /// </summary>
         private int acumulador = 0;
 
+        /// <summary>
+        /// The text still to print; null between print jobs.
+        /// </summary>
+        private string porImprimir;
+
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             try
             {
-                // Only types 4 and 5 draw anything. HasMorePages is never set, so the output is
-                // always a single page and text past the page edge is lost.
+                // Only types 4 and 5 draw anything. The text wraps within the page margins, and
+                // what does not fit goes on the next page.
                 if (Arquivo.tipoImpre == 4)
-                    e.Graphics.DrawString(PresentaForm.MenuEditor.rtEditor4.Text, new Font("Arial", 14, FontStyle.Regular), Brushes.Black, new PointF(100, 100));
+                    Pagina(e, PresentaForm.MenuEditor.rtEditor4.Text, new Font("Arial", 14, FontStyle.Regular));
                 if (Arquivo.tipoImpre == 5)
-                    e.Graphics.DrawString(EMPrincipal.TextoImprimir, new Font("Braille", 22, FontStyle.Regular), Brushes.Black, new PointF(100, 100));
-                ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(398));
+                    Pagina(e, EMPrincipal.TextoImprimir, new Font("Braille", 22, FontStyle.Regular));
+                if (!e.HasMorePages)
+                    ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(398));
             }
-            catch { }
+            catch { porImprimir = null; }
+        }
+
+        /// <summary>
+        /// Draws on this page the part of texto that fits, wrapped, and disposes the font.
+        /// </summary>
+        private void Pagina(PrintPageEventArgs e, string texto, Font letra)
+        {
+            using (letra)
+            {
+                if (porImprimir == null) porImprimir = texto;
+                int caracteres, lineas;
+                e.Graphics.MeasureString(porImprimir, letra, e.MarginBounds.Size, StringFormat.GenericDefault, out caracteres, out lineas);
+                e.Graphics.DrawString(porImprimir, letra, Brushes.Black, e.MarginBounds, StringFormat.GenericDefault);
+                porImprimir = porImprimir.Substring(caracteres);
+                e.HasMorePages = porImprimir.Length > 0;
+                if (!e.HasMorePages) porImprimir = null;
+            }
         }
 
         private void Imprimir_KeyDown(object sender, KeyEventArgs e)
