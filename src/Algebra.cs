@@ -26,7 +26,7 @@ namespace SYNENEX
             // The file name is the translated title, so each language needs a file named after its
             // own submenu text. Encoding.Default is the system ANSI code page, so the file must be
             // saved in it.
-            StreamReader sr = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lAgebra.Text + ".txt", System.Text.Encoding.Default);
+            using (StreamReader sr = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lAgebra.Text + ".txt", System.Text.Encoding.Default))
 
             while ((st = sr.ReadLine()) != null)
             {

@@ -53,7 +53,7 @@ namespace SYNENEX
                 // named after its own title text. Encoding.Default reads the file in the system
                 // ANSI code page. Each line becomes one item, and the indices tested in
                 // LbCalculo_KeyDown depend on this exact line order.
-                sr = new StreamReader(EMPrincipal.rotaLetreros + IdiomaLetreros.ID + lCalculo.Text + ".txt", Encoding.Default);
+                using (sr = new StreamReader(EMPrincipal.rotaLetreros + IdiomaLetreros.ID + lCalculo.Text + ".txt", Encoding.Default))
                 while ((readText = sr.ReadLine()) != null)
                 {
                     LbCalculo.Items.Add(readText);

@@ -32,7 +32,7 @@ namespace SYNENEX
                 PresentaForm.MenuEditor.MenuActivo(604);
                 lEquacoes.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(604);
                 string Linha;
-                StreamReader ReadLine = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lEquacoes.Text + ".txt", Encoding.Default);
+                using (StreamReader ReadLine = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lEquacoes.Text + ".txt", Encoding.Default))
                 while ((Linha = ReadLine.ReadLine()) != null)
                 {
                     LbEquacoes.Items.Add(Linha);

@@ -48,7 +48,7 @@ namespace SYNENEX
                 // The path depends on lGrafico.Text, so it must be set first. For example, a root
                 // plus ID plus "Gráfico" gives root + ID + "Gráfico.txt". Encoding.Default reads
                 // the file in the system ANSI code page.
-                StreamReader txtLetrero = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lGrafico.Text + ".txt", System.Text.Encoding.Default);
+                using (StreamReader txtLetrero = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lGrafico.Text + ".txt", System.Text.Encoding.Default))
 
                 while ((nomeLetrero = txtLetrero.ReadLine()) != null)
                 {
@@ -190,7 +190,7 @@ namespace SYNENEX
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
                 PresentaForm.MenuEditor.rtEditor.SelectionStart = PresentaForm.MenuEditor.rtEditor.Text.Length;
             }
-            if ((e.KeyValue == 38 && LbGrafico.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbGrafico.SelectedIndex == 1))
+            if ((e.KeyValue == 38 && LbGrafico.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbGrafico.SelectedIndex == LbGrafico.Items.Count - 1))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -276,6 +276,7 @@ namespace SYNENEX
             // mXToolStripMenuItem
             // 
             this.mXToolStripMenuItem.Name = "mXToolStripMenuItem";
+            this.mXToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.E | System.Windows.Forms.Keys.Alt)));
             this.mXToolStripMenuItem.Size = new System.Drawing.Size(33, 20);
             this.mXToolStripMenuItem.Text = "ED";
             this.mXToolStripMenuItem.Click += new System.EventHandler(this.mXToolStripMenuItem_Click);

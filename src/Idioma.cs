@@ -505,6 +505,7 @@ namespace SYNENEX
                     Idioma.IdiomaLetreros.LT[10] = ""; 
                     Idioma.IdiomaLetreros.LT[11] = ""; 
                     Idioma.IdiomaLetreros.LT[12] = ""; 
+                    Idioma.IdiomaLetreros.LT[13] = ""; 
                     Idioma.IdiomaLetreros.LT[14] = ""; 
                     Idioma.IdiomaLetreros.LT[15] = ""; 
                     Idioma.IdiomaLetreros.LT[16] = ""; 
@@ -827,11 +828,17 @@ namespace SYNENEX
                 }
                 if (ElecIdioma == 3)
                 {
-                    // This branch has no try. If the Portuguese voice is not installed, the
-                    // exception leaves the method before LT is copied and before STIdioma is
-                    // updated.
-                    Idioma.falaDV = "Microsoft Maria Desktop";
-                    ReproduceVoz.reproduce.SelectVoice(Idioma.falaDV);
+                    // As for the other languages, a missing Portuguese voice leaves the previous
+                    // voice selected and the labels still change.
+                    try
+                    {
+                        Idioma.falaDV = "Microsoft Maria Desktop";
+                        ReproduceVoz.reproduce.SelectVoice(Idioma.falaDV);
+                    }
+                    catch
+                    {
+
+                    }
 
                     // Only the listed indexes are copied. Slots that are not listed keep whatever
                     // text the previous language left in them.
@@ -874,6 +881,7 @@ namespace SYNENEX
                     Idioma.IdiomaLetreros.LT[47] = Idioma.IdiomaLetreros.LTPTR[47];
                     Idioma.IdiomaLetreros.LT[58] = Idioma.IdiomaLetreros.LTPTR[58];
                     Idioma.IdiomaLetreros.LT[59] = Idioma.IdiomaLetreros.LTPTR[59];
+                    Idioma.IdiomaLetreros.LT[63] = Idioma.IdiomaLetreros.LTPTR[63];
 
                     Idioma.IdiomaLetreros.LT[91] = Idioma.IdiomaLetreros.LTPTR[91];
                     Idioma.IdiomaLetreros.LT[93] = Idioma.IdiomaLetreros.LTPTR[93];
@@ -1151,6 +1159,7 @@ namespace SYNENEX
                     Idioma.IdiomaLetreros.LT[720] = Idioma.IdiomaLetreros.LTPTR[720];
                     Idioma.IdiomaLetreros.LT[721] = Idioma.IdiomaLetreros.LTPTR[721];
                     Idioma.IdiomaLetreros.LT[722] = Idioma.IdiomaLetreros.LTPTR[722];
+                    Idioma.IdiomaLetreros.LT[723] = Idioma.IdiomaLetreros.LTPTR[723];
                     Idioma.IdiomaLetreros.LT[724] = Idioma.IdiomaLetreros.LTPTR[724];
                     Idioma.IdiomaLetreros.LT[725] = Idioma.IdiomaLetreros.LTPTR[725];
                     Idioma.IdiomaLetreros.LT[726] = Idioma.IdiomaLetreros.LTPTR[726];

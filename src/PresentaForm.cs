@@ -20,8 +20,8 @@ namespace SYNENEX
             /// </summary>
             public static void ArquivoSubMenu()
             {
-                Arquivo ArquivoSM = new Arquivo();
-                ArquivoSM.ShowDialog();
+                using (Arquivo ArquivoSM = new Arquivo())
+                    ArquivoSM.ShowDialog();
             }
 
             /// <summary>
@@ -43,8 +43,8 @@ namespace SYNENEX
             /// </summary>
             public static void EditarSubMenu()
             {
-                Editar EditarSM = new Editar();
-                EditarSM.ShowDialog();
+                using (Editar EditarSM = new Editar())
+                    EditarSM.ShowDialog();
             }
 
             /// <summary>
@@ -52,45 +52,45 @@ namespace SYNENEX
             /// </summary>
             public static void PrirarioSubMenu()
             {
-                Maxima MaximaSM = new Maxima();
-                MaximaSM.ShowDialog();
+                using (Maxima MaximaSM = new Maxima())
+                    MaximaSM.ShowDialog();
             }
 
             public static void EquacoesSubMenu()
             {
-                Equacoes EquacoesSM = new Equacoes();
-                EquacoesSM.ShowDialog();
+                using (Equacoes EquacoesSM = new Equacoes())
+                    EquacoesSM.ShowDialog();
             }
 
             public static void AlgebraSubMenu()
             {
-                Algebra AlgebraSM = new Algebra();
-                AlgebraSM.ShowDialog();
+                using (Algebra AlgebraSM = new Algebra())
+                    AlgebraSM.ShowDialog();
             }
 
             public static void CalculoSubMenu()
             {
-                Calculo CalculoSM = new Calculo();
-                CalculoSM.ShowDialog();
+                using (Calculo CalculoSM = new Calculo())
+                    CalculoSM.ShowDialog();
             }
 
             public static void SimplificarSubmenu()
             {
-                Simplificar SimplificarSM = new Simplificar();
-                SimplificarSM.ShowDialog();
+                using (Simplificar SimplificarSM = new Simplificar())
+                    SimplificarSM.ShowDialog();
 
             }
 
             public static void GraficoSubmenu()
             {
-                Grafico GraficoSM = new Grafico();
-                GraficoSM.ShowDialog();
+                using (Grafico GraficoSM = new Grafico())
+                    GraficoSM.ShowDialog();
             }
 
             public static void AjudaSubmenu()
             {
-                Ajuda AjudaSM = new Ajuda();
-                AjudaSM.ShowDialog();
+                using (Ajuda AjudaSM = new Ajuda())
+                    AjudaSM.ShowDialog();
             }
 
             /// <summary>

@@ -63,10 +63,10 @@ namespace SYNENEX
                 string linha;
                 // Encoding.Default is the system ANSI code page, so the option files must be saved
                 // in it.
-                StreamReader sr = new StreamReader(
+                using (StreamReader sr = new StreamReader(
                                     EMPrincipal.rotaLetreros +
                                     Idioma.IdiomaLetreros.ID + 
-                                    lSimplificar.Text + ".txt", Encoding.Default);
+                                    lSimplificar.Text + ".txt", Encoding.Default))
                 while ((linha = sr.ReadLine()) != null)
                 {
                     LbSimplificar.Items.Add(linha);
@@ -315,6 +315,7 @@ namespace SYNENEX
             // mXToolStripMenuItem
             // 
             this.mXToolStripMenuItem.Name = "mXToolStripMenuItem";
+            this.mXToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.E | System.Windows.Forms.Keys.Alt)));
             this.mXToolStripMenuItem.Size = new System.Drawing.Size(33, 20);
             this.mXToolStripMenuItem.Text = "ED";
             this.mXToolStripMenuItem.Click += new System.EventHandler(this.mXToolStripMenuItem_Click);

@@ -46,7 +46,7 @@ namespace SYNENEX.AjudaMax
                 // The file name is the route, then the language ID, then the title, then ".txt".
                 // It is read with Encoding.Default, the system ANSI code page, so the files must
                 // be saved in that encoding.
-                StreamReader file = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lEjemplos.Text + ".txt", Encoding.Default);
+                using (StreamReader file = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lEjemplos.Text + ".txt", Encoding.Default))
                 while ((line = file.ReadLine()) != null)
                 {
                     LbEjemplos.Items.Add(line);

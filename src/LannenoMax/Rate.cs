@@ -53,9 +53,9 @@ namespace SYNENEX.LannenoMax
 
 		private void rtRate1_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			// With two characters already typed, only Enter gets through, since "10" is the
-			// longest accepted value. Any other key is blocked with a sound.
-			if (rtRate1.Text.Length >= 2 && e.KeyChar != '\r')
+			// With two characters already typed, only Enter and Backspace get through, since "10"
+			// is the longest accepted value. Any other key is blocked with a sound.
+			if (rtRate1.Text.Length >= 2 && e.KeyChar != '\r' && e.KeyChar != '\b')
 			{
 				e.Handled = true;
 				ReproduceVoz.Reproduce.SonidosSistema(1);
@@ -98,6 +98,8 @@ namespace SYNENEX.LannenoMax
 				// open.
 				if (NumRate < 1 || NumRate > 10)
 				{
+					// The rejected value is not kept: NumRate stays the rate in use.
+					NumRate = ReproduceVoz.reproduce.Rate;
 					rtRate1.Clear();
 					ReproduceVoz.Reproduce.Errores(8);
 					ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(674));
