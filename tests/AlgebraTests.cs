@@ -11,7 +11,7 @@ namespace SYNENEX.Tests
         const string M = "matrix([1,2],[3,4])";
 
         /// <summary>Enters the 2x2 matrix [[1,2],[3,4]] in the grid that IntroducirMatriz opens.</summary>
-        static void IntroduceMatriz(string nombre)
+        static void IntroduceMatriz(string nombre, string primera = "1")
         {
             Escribe(PresentaForm.IngresoMa, "rtInMatriz1", nombre);
             Escribe(PresentaForm.IngresoMa, "rtInMatriz2", "2");
@@ -19,7 +19,7 @@ namespace SYNENEX.Tests
             ConDialogo(PresentaForm.MatrizLxC, () =>
             {
                 List<RichTextBox> celdas = PresentaForm.MatrizLxC.Rtext;
-                celdas[0].Text = "1"; celdas[1].Text = "2"; celdas[9].Text = "3"; celdas[10].Text = "4";
+                celdas[0].Text = primera; celdas[1].Text = "2"; celdas[9].Text = "3"; celdas[10].Text = "4";
                 Tecla(PresentaForm.MatrizLxC, "rtMatrizLC9_KeyDown", Keys.Enter);
             }, () => Tecla(PresentaForm.IngresoMa, "rtInMatriz3_KeyDown", Keys.Enter));
         }
@@ -72,6 +72,43 @@ namespace SYNENEX.Tests
         }
 
         [Fact]
+        public void TabInAOneColumnMatrixGoesDownTheRows()
+        {
+            Ui(() =>
+            {
+                Inicia();
+                string voz = null;
+                ConDialogo(PresentaForm.IngresoMa, () =>
+                {
+                    Escribe(PresentaForm.IngresoMa, "rtInMatriz2", "2");
+                    Escribe(PresentaForm.IngresoMa, "rtInMatriz3", "1");
+                    ConDialogo(PresentaForm.MatrizLxC, () =>
+                    {
+                        PresentaForm.MatrizLxC.Rtext[0].Text = "7";
+                        PresentaForm.MatrizLxC.Rtext[9].Text = "8";
+                        Tecla(PresentaForm.MatrizLxC, "rtMatrizLC1_KeyUp", Keys.Tab);
+                        voz = Voz(() => Tecla(PresentaForm.MatrizLxC, "rtMatrizLC9_KeyDown", Keys.F1));
+                        Tecla(PresentaForm.MatrizLxC, "MatrizLxC_KeyDown", Keys.Escape);
+                    }, () => Tecla(PresentaForm.IngresoMa, "rtInMatriz3_KeyDown", Keys.Enter));
+                }, () => PresentaForm.IngresoMa.ShowDialog());
+                Assert.Contains("8", voz);
+                Assert.DoesNotContain("7", voz);
+            });
+        }
+
+        [Fact]
+        public void MatrixEnteredWithNoMaximaSpeaksTheError()
+        {
+            Ui(() =>
+            {
+                Inicia();
+                string voz = null;
+                SinMaxima(() => voz = Voz(() => ConDialogo(PresentaForm.IngresoMa, () => IntroduceMatriz("mz"), () => PresentaForm.IngresoMa.ShowDialog())));
+                Assert.Contains("voz: Erro no ingreso de Dados", voz);
+            });
+        }
+
+        [Fact]
         public void MatrixOperationsOfATypedOrAnEnteredMatrix()
         {
             Ui(() =>
@@ -87,8 +124,8 @@ namespace SYNENEX.Tests
                 Inicia();
                 ConDialogo(PresentaForm.OpVariar, () =>
                 {
-                    ConDialogo(PresentaForm.IngresoMa, () => IntroduceMatriz("mt"), () => Tecla(PresentaForm.OpVariar, "rtOpVarias2_KeyDown", Keys.M | Keys.Alt));
-                    Assert.Equal("mt:" + M, PresentaForm.OpVariar.rtOpVarias2.Text);
+                    ConDialogo(PresentaForm.IngresoMa, () => IntroduceMatriz("mt", "1*1"), () => Tecla(PresentaForm.OpVariar, "rtOpVarias2_KeyDown", Keys.M | Keys.Alt));
+                    Assert.Equal("mt:matrix([1*1,2],[3,4])", PresentaForm.OpVariar.rtOpVarias2.Text);
                     Tecla(PresentaForm.OpVariar, "rtOpVarias2_KeyDown", Keys.Enter);
                 }, () => PresentaForm.OpVariar.ShowDialog());
                 Assert.Equal("matrix([1,3],[2,4])", Resultado);
@@ -219,6 +256,24 @@ namespace SYNENEX.Tests
                 grafico.Close();
             }, () => grafico.ShowDialog());
             return voz;
+        }
+
+        [Fact]
+        public void GraphListSoundsItsEdgeOnlyAtItsLastEntry()
+        {
+            Ui(() =>
+            {
+                Grafico menu = new Grafico();
+                Carga(menu);
+                ListBox lista = Campo<ListBox>(menu, "LbGrafico");
+                ReproduceVoz.reproduceWaw.SoundLocation = "";
+                lista.SelectedIndex = 1;
+                Tecla(menu, "LbGrafico_KeyDown", Keys.Down);
+                Assert.Equal("", ReproduceVoz.reproduceWaw.SoundLocation);
+                lista.SelectedIndex = lista.Items.Count - 1;
+                Tecla(menu, "LbGrafico_KeyDown", Keys.Down);
+                Assert.EndsWith("Windows_Background.wav", ReproduceVoz.reproduceWaw.SoundLocation);
+            });
         }
 
         [Fact]

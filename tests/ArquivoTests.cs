@@ -53,6 +53,45 @@ namespace SYNENEX.Tests
         }
 
         [Fact]
+        public void NewOrSaveThatCannotWriteSpeaksTheErrorAndIsNotTakenAsDone()
+        {
+            Ui(() =>
+            {
+                Inicia();
+                string ruta = EMPrincipal.rotaArquivo, falta = "/nonexistent/folder/";
+                try
+                {
+                    EMPrincipal.rotaArquivo = falta;
+                    string voz = Nuevo("nuevo");
+                    Assert.Contains("voz: Erro no ingreso de Dados", voz);
+                    Assert.DoesNotContain("Criado", voz);
+                }
+                finally { EMPrincipal.rotaArquivo = ruta; }
+
+                EMPrincipal.nomeArquivo = falta + "aula.txt";
+                foreach (bool lista in new[] { true, false })
+                {
+                    Salvar dialogo = PresentaForm.SalvarPre;
+                    string voz = null;
+                    bool abierto = false;
+                    ConDialogo(dialogo, () =>
+                    {
+                        voz = Voz(() =>
+                        {
+                            if (lista) Elige(dialogo, "LbSalvar", "LbSalvar_KeyDown", 1);
+                            else Tecla(dialogo, "Salvar_KeyDown", Keys.S);
+                        });
+                        abierto = dialogo.Visible;
+                        dialogo.Close();
+                    }, () => dialogo.ShowDialog());
+                    Assert.Contains("voz: Erro no ingreso de Dados", voz);
+                    Assert.True(abierto);
+                    Assert.False(Arquivo.OperaExecutadaAr);
+                }
+            });
+        }
+
+        [Fact]
         public void SaveThenOpenLoadsTheDocumentBack()
         {
             Ui(() =>
@@ -119,6 +158,10 @@ namespace SYNENEX.Tests
                 Assert.Contains("3*x^2", Imprime(4));
                 Editor.rtEditor.Text = ">> diff(x^4,x)";
                 Assert.Contains("(x^4,x)", Imprime(5));
+                Editor.rtEditor4.Text = string.Join("\n", Enumerable.Range(1, 80).Select(i => "linea" + i + " " + new string('x', 120)));
+                string paginas = Imprime(4);
+                Assert.Contains("linea80", paginas);
+                Assert.Contains("\f", paginas.TrimEnd('\f'));
             });
         }
 

@@ -35,6 +35,7 @@ namespace SYNENEX.Tests
                 Assert.Equal("inf", Ejecuta(PresentaForm.Limite, "rtLimite3_KeyDown_1", "rtLimite2", "x", "rtLimite4", "0", "rtLimite5", "1", "rtLimite3", "1/x"));
                 Assert.Equal("minf", Ejecuta(PresentaForm.Limite, "rtLimite3_KeyDown_1", "rtLimite2", "x", "rtLimite4", "0", "rtLimite5", "2", "rtLimite3", "1/x"));
                 Assert.Equal("-1", Ejecuta(PresentaForm.Limite, "rtLimite3_KeyDown_1", "rtLimite2", "x", "rtLimite4", "%pi", "rtLimite5", "0", "rtLimite3", "sin(x)/(x-%pi)"));
+                Assert.Equal("1", Ejecuta(PresentaForm.Limite, "rtLimite3_KeyDown_1", "rtLimite2", "x", "rtLimite4", "0", "rtLimite5", "", "rtLimite3", "sin(x)/x"));
                 Assert.Equal("0.5", MaximaCompiler.Maxima.EvalPrueba("1/2").TrimEnd('$'));
             });
         }
@@ -135,6 +136,57 @@ namespace SYNENEX.Tests
                 ConDialogo(PresentaForm.Transformaciones, () => PresentaForm.Transformaciones.Close(),
                     () => Elige(menu, "LbCalculo", "LbCalculo_KeyDown", 16));
                 Assert.Equal(17, Campo<ListBox>(menu, "LbCalculo").Items.Count);
+            });
+        }
+
+        [Fact]
+        public void WithNoMaximaEnterSpeaksTheErrorAndNumerComesBack()
+        {
+            Ui(() =>
+            {
+                string integral = null, serie = null;
+                SinMaxima(() =>
+                {
+                    integral = Voz(() => Ejecuta(PresentaForm.Integral, "rtIntegrar3_KeyDown", "rtIntegrar2", "x", "rtIntegrar3", "x^2"));
+                    serie = Voz(() => Ejecuta(PresentaForm.Serie, "rtserie5_KeyDown", "rtserie2", "x", "rtserie3", "0", "rtserie4", "3", "rtserie5", "exp(x)"));
+                });
+                Assert.Contains("voz: Erro no ingreso de Dados", integral);
+                Assert.Contains("voz: Erro no ingreso de Dados", serie);
+                Assert.Equal("0.5$", MaximaCompiler.Maxima.EvalPrueba("1/2"));
+            });
+        }
+
+        [Fact]
+        public void FractionOfAFractionBoxIsInsertedOnlyWhenConfirmed()
+        {
+            Ui(() =>
+            {
+                CalculoMax.Fracciones1 dialogo = PresentaForm.Fracciones1;
+                RichTextBox numerador = Campo<RichTextBox>(PresentaForm.Fracciones, "rtFracc1");
+                numerador.Clear();
+                ConDialogo(dialogo, () =>
+                {
+                    Escribe(dialogo, "rtFracc1", "1");
+                    Escribe(dialogo, "rtFracc2", "2");
+                    Tecla(dialogo, "rtFracc2_KeyDown", Keys.Enter);
+                }, () => Validaciones.ValidacionesG.ValidacionesVarias.ValidaFracc(new KeyEventArgs(Keys.F9), numerador, 1));
+                ConDialogo(dialogo, () => Tecla(dialogo, "Fracciones1_KeyDown", Keys.Escape),
+                    () => Validaciones.ValidacionesG.ValidacionesVarias.ValidaFracc(new KeyEventArgs(Keys.F9), numerador, 1));
+                Assert.Equal("(1/2)", numerador.Text);
+            });
+        }
+
+        [Fact]
+        public void AltRInTheEditBoxesReadsTheBoxItIsPressedIn()
+        {
+            Ui(() =>
+            {
+                EditarMax.Editar dialogo = PresentaForm.EditarMax;
+                Escribe(dialogo, "rtEditar1", "diff");
+                Escribe(dialogo, "rtEditar2", "x");
+                string voz = Voz(() => Tecla(dialogo, "rtEditar2_KeyDown", Keys.R | Keys.Alt));
+                Assert.Contains("voz: x" + System.Environment.NewLine, voz);
+                Assert.DoesNotContain("diff", voz);
             });
         }
 

@@ -144,6 +144,21 @@ namespace SYNENEX.Tests
                 Programa.ConDialogo(PresentaForm.MDC, () => Programa.Tecla(PresentaForm.MDC, "rtmdc3_KeyDown", Keys.Enter),
                     () => Validaciones.ValidacionesG.ValidacionesVarias.EditarFunciones("gcd(12,18)"));
                 Assert.Equal("6", Programa.Resultado);
+                Programa.ConDialogo(PresentaForm.Resolver, () => Programa.Tecla(PresentaForm.Resolver, "rtResolver3_KeyDown", Keys.Enter),
+                    () => Validaciones.ValidacionesG.ValidacionesVarias.EditarFunciones("solve([x+y=3,x-y=1],[x,y])"));
+                Assert.Equal("[[x = 2,y = 1]]", Programa.Resultado);
+            });
+        }
+
+        [Fact]
+        public void EnterOnAnEmptyExpressionListIsAnInvalidOption()
+        {
+            Programa.Ui(() =>
+            {
+                Validaciones.Expresiones lista = PresentaForm.ExpresArma;
+                Programa.Carga(lista);
+                Programa.Campo<ListBox>(lista, "LbExpressoes").Items.Clear();
+                Assert.Contains("voz: Opção inválida", Programa.Voz(() => Programa.Tecla(lista, "LbExpressoes_KeyDown", Keys.Enter)));
             });
         }
 

@@ -120,6 +120,21 @@ namespace SYNENEX.Tests
             }
         }
 
+        /// <summary>
+        /// Runs accion with no Maxima to be had: the session's process has ended and none is on
+        /// the PATH. The next call after it starts Maxima again.
+        /// </summary>
+        public static void SinMaxima(Action accion)
+        {
+            var proceso = (System.Diagnostics.Process)typeof(MaximaCompiler.Maxima)
+                .GetField("proceso", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            if (proceso != null && !proceso.HasExited) { proceso.Kill(); proceso.WaitForExit(); }
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", "/nonexistent");
+            try { accion(); }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+        }
+
         /// <summary>What the program speaks while the action runs.</summary>
         public static string Voz(Action accion)
         {
