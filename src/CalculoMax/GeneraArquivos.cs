@@ -49,10 +49,10 @@ namespace SYNENEX.CalculoMax
         public static string executefileBAT(string filenameRoot)
         {            
 
-            var proc = new Process
+            using (var proc = new Process
             {
                StartInfo = { FileName = filenameRoot+".bat", UseShellExecute = false, ErrorDialog=false }
-            };
+            })
             proc.Start();
             return "";
 

@@ -72,7 +72,7 @@ namespace SYNENEX.Validaciones
             {
                 LbRespostas.Items.Clear();
                 LbRespostas.Items.Add("..");
-                for (int i = 0; i <= N; i++)
+                for (int i = 0; i < N; i++)
                 {
                     LbRespostas.Items.Add(EMPrincipal.TextOutput[Nrespostas - 1]);
                     Nrespostas--;
