@@ -69,6 +69,7 @@ namespace SYNENEX.Tests
                 finally { EMPrincipal.rotaArquivo = ruta; }
 
                 EMPrincipal.nomeArquivo = falta + "aula.txt";
+                Assert.Contains("voz: Erro no ingreso de Dados", Voz(() => Elige(Menu(), "LbArquivo", "LbArquivo_KeyDown", 3)));
                 foreach (bool lista in new[] { true, false })
                 {
                     Salvar dialogo = PresentaForm.SalvarPre;
