@@ -157,8 +157,8 @@ namespace SYNENEX.CalculoMax
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;
-                // Any failure is spoken as an error and the form still closes. The flags set above
-                // stay set.
+                // A failure in evaluation is spoken as an error by Resultado, and the form still
+                // closes. The flags set above stay set.
                 try
                 {
                     // With type 1 and input 3.14, this builds "r_d(3.14)".
@@ -170,7 +170,6 @@ namespace SYNENEX.CalculoMax
                 }
                 catch
                 {
-                    ReproduceVoz.Reproduce.Errores(4);
                 }
                 e.Handled = true;
                 this.Close();

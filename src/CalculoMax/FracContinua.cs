@@ -106,7 +106,7 @@ namespace SYNENEX.CalculoMax
                     this.FocoLimpa();
                 }
                 catch
-                { ReproduceVoz.Reproduce.Errores(4); }
+                { }
 
                 e.Handled = true;
                 this.Close();

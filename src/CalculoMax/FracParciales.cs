@@ -123,7 +123,6 @@ namespace SYNENEX.CalculoMax
 			}
 			catch
 			{
-				ReproduceVoz.Reproduce.Errores(4);
 			}
 			// Reached even when the calculation threw, so the dialog always closes after Enter.
 			e.Handled = true;

@@ -95,7 +95,7 @@ namespace SYNENEX.CalculoMax
                     ValidacionesVarias.Resultado(aDarMaxima);
                     FocoLimpa();
                 }
-                catch { ReproduceVoz.Reproduce.Errores(4); }
+                catch { }
 
                 e.Handled = true;
                 Close();

@@ -145,14 +145,14 @@ namespace SYNENEX.CalculoMax
 
                     // The compared result replaces the command, so that is what gets evaluated.
                     cod = PresentaForm.MenuEditor.ComparaResposta(cod);//2019 10 07 compara con busqueda de errores 
-                    // A failure in comparison or evaluation is spoken as an error, and the dialog
+                    // A failure in evaluation is spoken as an error by Resultado, and the dialog
                     // still closes.
                     ValidacionesVarias.Resultado(cod);
                     FocoLimpa();
                 }
                 catch
                 {
-                    ReproduceVoz.Reproduce.Errores(4);
+
                 }
                
                 // Enter is marked handled so the box does no further processing of it before the

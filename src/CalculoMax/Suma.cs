@@ -241,7 +241,6 @@ namespace SYNENEX.CalculoMax
                 }
                 catch
                 {
-                    ReproduceVoz.Reproduce.Errores(4);
                 }
                 // The dialog closes whether or not the evaluation threw.
                 e.Handled = true;

@@ -230,7 +230,7 @@ namespace SYNENEX.EcuacionesMax
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;
-                // Any failure while building or sending is spoken as an error, and the dialog still
+                // A failure in evaluation is spoken as an error by Resultado, and the dialog still
                 // closes below. OperaExecutada is already true at that point.
                 try
                 {                    
@@ -245,7 +245,6 @@ namespace SYNENEX.EcuacionesMax
                 }
                 catch
                 {
-                    ReproduceVoz.Reproduce.Errores(4);
                 }
 
                 // Marks Enter as handled so the field does not process it as well.

@@ -99,7 +99,7 @@ namespace SYNENEX.EcuacionesMax
                     ValidacionesG.ValidacionesVarias.Resultado(sum);
                     FocoLimpa();
                 }
-                catch { ReproduceVoz.Reproduce.Errores(4); }
+                catch { }
                 // The dialog closes on Enter whether or not the try block completed.
                 e.Handled = true;
                 Close();

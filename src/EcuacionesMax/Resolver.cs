@@ -85,7 +85,7 @@ namespace SYNENEX.EcuacionesMax
                     ValidacionesG.ValidacionesVarias.Resultado(Solve);
                     FocoLimpa();
                 }
-                catch { ReproduceVoz.Reproduce.Errores(4); }
+                catch { }
                 // The dialog closes on Enter whether or not the try block completed.
                 e.Handled = true;
                 Close();

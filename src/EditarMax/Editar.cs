@@ -80,7 +80,7 @@ namespace SYNENEX.EditarMax
                     ValidacionesVarias.Resultado(Mx);
                     FocoLimpa();
                 }
-                catch { ReproduceVoz.Reproduce.Errores(4); }
+                catch { }
                 e.Handled = true;
                 Close();
             }
