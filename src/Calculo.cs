@@ -179,7 +179,7 @@ namespace SYNENEX
             // Every key silences the current speech, so fast navigation does not build up a queue.
             reproduce.SpeakAsyncCancelAll();
 
-            if (e.KeyValue == 27) //escape
+            if (e.KeyCode == Keys.Escape)
             {
                 PresentaForm.MenuEditor.MenuActivo(600);
                 Reproduce.ReproduceSMA(1);
@@ -188,9 +188,9 @@ namespace SYNENEX
                 PresentaForm.MenuEditor.rtEditor.SelectionStart = PresentaForm.MenuEditor.rtEditor.Text.Length;
             }
 
-            // 38 is the Up arrow and index 16 is the last entry, so this sound marks either end of
+            // Index 16 is the last entry, so this sound marks either end of
             // a 17-item list.
-            if ((e.KeyValue == 38 && LbCalculo.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbCalculo.SelectedIndex == 16))
+            if ((e.KeyCode == Keys.Up && LbCalculo.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbCalculo.SelectedIndex == 16))
             {
                 Reproduce.SonidosSistema(1);
             }
@@ -200,7 +200,7 @@ namespace SYNENEX
                 reproduce.SpeakAsync(LbCalculo.Text);
             }
 
-            if (e.KeyValue == 13)   // Enter
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbCalculo.SelectedIndex == 0)
                 {

@@ -134,18 +134,18 @@ namespace SYNENEX
         private void LbEditar_KeyDown(object sender, KeyEventArgs e)
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            // 27 is Escape. It marks menu 600 as active again before this window closes.
-            if (e.KeyValue == 27) { PresentaForm.MenuEditor.MenuActivo(600); ReproduceVoz.Reproduce.ReproduceSMA(1); Close(); }
-            // 38 is Up. && binds tighter than ||, so the sound plays only on Up at the first item
+            // Escape marks menu 600 as active again before this window closes.
+            if (e.KeyCode == Keys.Escape) { PresentaForm.MenuEditor.MenuActivo(600); ReproduceVoz.Reproduce.ReproduceSMA(1); Close(); }
+            // && binds tighter than ||, so the sound plays only on Up at the first item
             // or Down at the seventh. This assumes the file has exactly seven lines.
-            if (e.KeyValue == 38 && LbEditar.SelectedIndex == 0 || e.KeyData == Keys.Down &&  LbEditar.SelectedIndex == 6)
+            if (e.KeyCode == Keys.Up && LbEditar.SelectedIndex == 0 || e.KeyData == Keys.Down &&  LbEditar.SelectedIndex == 6)
             { ReproduceVoz.Reproduce.SonidosSistema(1); }
             if (e.KeyData == Keys.F1) { ReproduceVoz.reproduce.SpeakAsync(LbEditar.Text); }
 
 
-            // 13 is Enter. Each index is tied to a fixed Control letter, so the line order in the
+            // Each index is tied to a fixed Control letter, so the line order in the
             // list file must match Z, Y, X, C, V, A for items 1 to 6.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbEditar.SelectedIndex == 0)
                 {

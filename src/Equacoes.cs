@@ -32,8 +32,8 @@ namespace SYNENEX
                 PresentaForm.MenuEditor.MenuActivo(604);
                 lEquacoes.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(604);
                 string Linha;
-                using (StreamReader ReadLine = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lEquacoes.Text + ".txt", Encoding.Default))
-                while ((Linha = ReadLine.ReadLine()) != null)
+                using (StreamReader sr = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lEquacoes.Text + ".txt", Encoding.Default))
+                while ((Linha = sr.ReadLine()) != null)
                 {
                     LbEquacoes.Items.Add(Linha);
                 }
@@ -155,7 +155,7 @@ namespace SYNENEX
         private void LbEquacoes_KeyDown(object sender, KeyEventArgs e)
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 PresentaForm.MenuEditor.MenuActivo(600);
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
@@ -165,7 +165,7 @@ namespace SYNENEX
             }
             // && binds tighter than ||, so this is Up on the first item or Down on the fifth; the
             // list is taken to hold five options.
-            if (e.KeyValue == 38 && LbEquacoes.SelectedIndex == 0 || e.KeyData == Keys.Down && LbEquacoes.SelectedIndex == 4)
+            if (e.KeyCode == Keys.Up && LbEquacoes.SelectedIndex == 0 || e.KeyData == Keys.Down && LbEquacoes.SelectedIndex == 4)
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -173,7 +173,7 @@ namespace SYNENEX
             {
                 ReproduceVoz.reproduce.SpeakAsync(LbEquacoes.Text);
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // Index 0 only plays a cue.
                 if (LbEquacoes.SelectedIndex == 0)

@@ -55,7 +55,7 @@ namespace SYNENEX.CalculoMax
             // Every key cuts off the speech in progress.
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Validaciones.SQRT.OperaCompleta = "";
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
@@ -63,7 +63,7 @@ namespace SYNENEX.CalculoMax
             }
             // Up at the first row or Down at the last plays a system sound as an edge cue. The
             // last row is found by acumulador, so it must match the item count.
-            if ((e.KeyValue == 38 && this.LbOperaMath.SelectedIndex == 0) || (e.KeyData == Keys.Down && this.LbOperaMath.SelectedIndex == this.acumulador - 1))
+            if ((e.KeyCode == Keys.Up && this.LbOperaMath.SelectedIndex == 0) || (e.KeyData == Keys.Down && this.LbOperaMath.SelectedIndex == this.acumulador - 1))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -75,7 +75,7 @@ namespace SYNENEX.CalculoMax
             {
                 ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(668));
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (this.LbOperaMath.SelectedIndex == 0)
                 {
@@ -148,12 +148,12 @@ namespace SYNENEX.CalculoMax
         {
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, this.rtRadDeg1);
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, this.rtRadDeg1);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
                 this.Close();
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;

@@ -57,7 +57,7 @@ namespace SYNENEX.CalculoMax
 		{
 			ValidacionesVarias.Flechas(e, rtDerivar1);
 			ValidacionesVarias.TeclasF(e, rtDerivar1);
-			if (e.KeyValue == 27)
+			if (e.KeyCode == Keys.Escape)
 			{
 				Close();
 				if (EMPrincipal.modoEdicion)
@@ -76,7 +76,7 @@ namespace SYNENEX.CalculoMax
 		{
 			ValidacionesVarias.TeclasF(e, rtDerivar2);
 			ValidacionesVarias.Flechas(e, rtDerivar2);
-			if (e.KeyValue == 27)
+			if (e.KeyCode == Keys.Escape)
 			{
 				Derivar_KeyDown("", e);
 			}
@@ -86,11 +86,11 @@ namespace SYNENEX.CalculoMax
 		{
 			ValidacionesVarias.Flechas(e, rtDerivar3);
 			ValidacionesVarias.TeclasF(e, rtDerivar3);
-			if (e.KeyValue == 27)
+			if (e.KeyCode == Keys.Escape)
 			{
 				Derivar_KeyDown("", e);
 			}
-			if (e.KeyValue != 13)
+			if (e.KeyCode != Keys.Enter)
 			{
 				return;
 			}
@@ -166,18 +166,18 @@ namespace SYNENEX.CalculoMax
 		/// Left at the start or Right at the end is swallowed so the caret stays put. Home and Left
 		/// share cue 16, and End and Right share cue 17.
 		/// </summary>
-		private void Flechas(KeyEventArgs tecla, int pos1, int pos2, int tama\u00f1o)
+		private void Flechas(KeyEventArgs tecla, int pos1, int pos2, int tamaño)
 		{
 			int num = pos1 - pos2;
-			if (tecla.KeyValue == 35)
+			if (tecla.KeyCode == Keys.End)
 			{
 				ReproduceVoz.Reproduce.ReproduceSMA(17);
 			}
-			if (tecla.KeyValue == 36)
+			if (tecla.KeyCode == Keys.Home)
 			{
 				ReproduceVoz.Reproduce.ReproduceSMA(16);
 			}
-			if (num == 0 && tecla.KeyValue == 37)
+			if (num == 0 && tecla.KeyCode == Keys.Left)
 			{
 				if (num == 0)
 				{
@@ -185,9 +185,9 @@ namespace SYNENEX.CalculoMax
 				}
 				ReproduceVoz.Reproduce.ReproduceSMA(16);
 			}
-			if (pos1 == tama\u00f1o && tecla.KeyValue == 39)
+			if (pos1 == tamaño && tecla.KeyCode == Keys.Right)
 			{
-				if (pos1 == tama\u00f1o)
+				if (pos1 == tamaño)
 				{
 					tecla.Handled = true;
 				}

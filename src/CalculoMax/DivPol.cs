@@ -40,7 +40,7 @@ namespace SYNENEX.CalculoMax
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtDivPol1);
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtDivPol1);
             
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 if (EMPrincipal.modoEdicion)
@@ -59,7 +59,7 @@ namespace SYNENEX.CalculoMax
         {
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtDivPol2);
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtDivPol2);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
                 DivPol_KeyDown("", e);
             
         }
@@ -68,12 +68,12 @@ namespace SYNENEX.CalculoMax
         {
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtDivPol3);
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtDivPol3);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
                 DivPol_KeyDown("", e);
 
             // Enter in the second polynomial box submits the Maxima call divide(dividend, divisor,
             // variable). With "x^2-1", "x-1" and "x" it builds "divide(x^2-1,x-1,x)".
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 // Set before the try, so it stays true even when building or showing the result

@@ -73,7 +73,7 @@ namespace SYNENEX.CalculoMax
             Reproduce.ReproducciónActual(e, this.rtFraccCon2.Text);
             ValidacionesVarias.Flechas(e, this.rtFraccCon2);
             ValidacionesVarias.TeclasF(e, this.rtFraccCon2);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 this.FracContinua_KeyDown("", e);
             }
@@ -85,14 +85,14 @@ namespace SYNENEX.CalculoMax
             Reproduce.ReproducciónActual(e, this.rtFraccCon3.Text);
             ValidacionesVarias.Flechas(e, this.rtFraccCon3);
             ValidacionesVarias.TeclasF(e, this.rtFraccCon3);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 this.FracContinua_KeyDown("", e);
             }
 
             // Only the expression box text goes into the command; the variable box is not used.
             // For example, "x^2" becomes "cfdisrep(cf(x^2))".
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 MenuEditor.MenuActivo(0);
                 // This flag is set before the try block, so it stays true even when evaluation

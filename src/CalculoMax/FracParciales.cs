@@ -89,7 +89,7 @@ namespace SYNENEX.CalculoMax
 			Reproduce.ReproducciónActual(e, rtFraccPar2.Text);
 			ValidacionesG.ValidacionesVarias.Flechas(e, rtFraccPar2);
 			ValidacionesG.ValidacionesVarias.TeclasF(e, rtFraccPar2);
-			if (e.KeyValue == 27)
+			if (e.KeyCode == Keys.Escape)
 			{
 				FracParciales_KeyDown("", e);
 			}
@@ -101,12 +101,12 @@ namespace SYNENEX.CalculoMax
 			Reproduce.ReproducciónActual(e, rtFraccPar3.Text);
 			ValidacionesG.ValidacionesVarias.Flechas(e, rtFraccPar3);
 			ValidacionesG.ValidacionesVarias.TeclasF(e, rtFraccPar3);
-			if (e.KeyValue == 27)
+			if (e.KeyCode == Keys.Escape)
 			{
 				FracParciales_KeyDown("", e);
 			}
-			// Only Enter (13) computes; Escape is 27.
-			if (e.KeyValue != 13)
+			// Only Enter computes.
+			if (e.KeyCode != Keys.Enter)
 			{
 				return;
 			}

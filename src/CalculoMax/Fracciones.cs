@@ -33,7 +33,7 @@ namespace SYNENEX.CalculoMax
 
         private void Fracciones_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
@@ -50,7 +50,7 @@ namespace SYNENEX.CalculoMax
 
             // KeyPreview is off, so the form handler never sees keys typed in a box. Escape is
             // passed on by hand.
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
                 Fracciones_KeyDown("", e);
         }
 
@@ -60,12 +60,12 @@ namespace SYNENEX.CalculoMax
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtFracc2);
             Validaciones.ValidacionesG.ValidacionesVarias.ValidaFracc(e, rtFracc2, 2);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
                 Fracciones_KeyDown("", e);
 
             // Enter in the denominator box commits. Numerator 3 and denominator 4 give "(3/4)".
             // The text goes in unchecked, so empty boxes give "(/)".
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 try

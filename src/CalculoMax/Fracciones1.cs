@@ -37,8 +37,7 @@ namespace SYNENEX.CalculoMax
 
         private void Fracciones1_KeyDown(object sender, KeyEventArgs e)
         {
-            // 27 is the Escape key value.
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 reproduce.SpeakAsyncCancelAll();
                 if (Fracciones.NumDem == 1)
@@ -62,7 +61,7 @@ namespace SYNENEX.CalculoMax
         {
             ValidacionesVarias.Flechas(e, this.rtFracc1);
             ValidacionesVarias.TeclasF(e, this.rtFracc1);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 this.Fracciones1_KeyDown("", e);
             }
@@ -72,14 +71,14 @@ namespace SYNENEX.CalculoMax
         {
             ValidacionesVarias.Flechas(e, this.rtFracc2);
             ValidacionesVarias.TeclasF(e, this.rtFracc2);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 this.Fracciones1_KeyDown("", e);
             }
 
-            // 13 is Enter. Only the denominator box commits, so Enter in the numerator box does
+            // Only the denominator box commits, so Enter in the numerator box does
             // nothing here.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 MenuEditor.MenuActivo(0);
                 try

@@ -60,7 +60,7 @@ namespace SYNENEX.CalculoMax
             ValidacionesVarias.TeclasF(e, rtIntegrar2);
             ValidacionesVarias.Flechas(e, rtIntegrar2);
 
-            if (e.KeyValue == 27) //tecla escape
+            if (e.KeyCode == Keys.Escape)
             {
                 // Escape reuses the shared close handler with the same key arguments.
                 Integrar_KeyDown("", e);
@@ -76,12 +76,12 @@ namespace SYNENEX.CalculoMax
             ValidacionesVarias.Flechas(e, rtIntegrar3);
             ValidacionesVarias.TeclasF(e, rtIntegrar3);
 
-            if (e.KeyValue == 27) //tecla escape
+            if (e.KeyCode == Keys.Escape)
             {
                 Integrar_KeyDown("", e);
             }
 
-            if (e.KeyValue == 13) //tecla entrar
+            if (e.KeyCode == Keys.Enter)
             {
                 MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;

@@ -92,8 +92,7 @@ namespace SYNENEX.CalculoMax
            ReproduceVoz.Reproduce.ReproducciónActual(e, rtIntegrarD2.Text);
            Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtIntegrarD2);
            Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtIntegrarD2);
-           // 27 is the Escape key code.
-           if (e.KeyValue == 27)
+           if (e.KeyCode == Keys.Escape)
            {
                IntegrarDefinida_KeyDown("", e);
            }
@@ -162,13 +161,13 @@ namespace SYNENEX.CalculoMax
            ReproduceVoz.Reproduce.ReproducciónActual(e, rtIntegrarD3.Text);
            Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtIntegrarD3);
            Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtIntegrarD3);
-           if (e.KeyValue == 27)
+           if (e.KeyCode == Keys.Escape)
            {
                IntegrarDefinida_KeyDown("", e);
            }
 
-           // 13 is Enter. Only the expression field sends the command.
-           if (e.KeyValue == 13)
+           // Only the expression field sends the command.
+           if (e.KeyCode == Keys.Enter)
            {               
                PresentaForm.MenuEditor.MenuActivo(0);
                // Set before the try, so it stays set even if building the command throws.
@@ -201,7 +200,7 @@ namespace SYNENEX.CalculoMax
            ReproduceVoz.Reproduce.ReproducciónActual(e, rtIntegrarD4.Text);
            Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtIntegrarD4);
            Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtIntegrarD4);
-           if (e.KeyValue == 27)
+           if (e.KeyCode == Keys.Escape)
            {
                IntegrarDefinida_KeyDown("", e);
            }
@@ -212,7 +211,7 @@ namespace SYNENEX.CalculoMax
            ReproduceVoz.Reproduce.ReproducciónActual(e, rtIntegrarD5.Text);
            Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtIntegrarD5);
            Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtIntegrarD5);
-           if (e.KeyValue == 27)
+           if (e.KeyCode == Keys.Escape)
            {
                IntegrarDefinida_KeyDown("", e);
            }

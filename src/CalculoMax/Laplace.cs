@@ -97,7 +97,7 @@ namespace SYNENEX.CalculoMax
             ValidacionesG.ValidacionesVarias.Flechas(e, rtLaplace2);
             ValidacionesG.ValidacionesVarias.TeclasF(e, rtLaplace2);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             { Laplace_KeyDown("", e); }
         }
 
@@ -108,7 +108,7 @@ namespace SYNENEX.CalculoMax
             ValidacionesG.ValidacionesVarias.Flechas(e, rtLaplace3);
             ValidacionesG.ValidacionesVarias.TeclasF(e, rtLaplace3);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             { Laplace_KeyDown("", e);
                 
             }
@@ -119,12 +119,12 @@ namespace SYNENEX.CalculoMax
             ValidacionesG.ValidacionesVarias.Flechas(e, rtLaplace4);
             ValidacionesG.ValidacionesVarias.TeclasF(e, rtLaplace4);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             { Laplace_KeyDown("", e);
                 
             }
 
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // The editor menu is disabled and the flag set before evaluation, so they hold
                 // even if evaluation fails.

@@ -90,8 +90,7 @@ namespace SYNENEX.CalculoMax
             Reproduce.ReproducciónActual(e, rtLimite2.Text);
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtLimite2);
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtLimite2);
-            // Key value 27 is Escape.
-            if (e.KeyValue == 27) { Limite_KeyDown("", e); return; }
+            if (e.KeyCode == Keys.Escape) { Limite_KeyDown("", e); return; }
         }
         private void rtLimite4_KeyDown_1(object sender, KeyEventArgs e)
         {
@@ -99,13 +98,13 @@ namespace SYNENEX.CalculoMax
             Reproduce.ReproducciónActual(e, rtLimite4.Text);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtLimite4);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtLimite4);
-            if (e.KeyValue == 27) { Limite_KeyDown("", e); return; }
+            if (e.KeyCode == Keys.Escape) { Limite_KeyDown("", e); return; }
         }
         private void rtLimite5_KeyDown_1(object sender, KeyEventArgs e)
         {
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtLimite5);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtLimite5);
-            if (e.KeyValue == 27) { Limite_KeyDown("", e); return; }
+            if (e.KeyCode == Keys.Escape) { Limite_KeyDown("", e); return; }
         }
 
         private void FocoLimpa()
@@ -187,10 +186,10 @@ namespace SYNENEX.CalculoMax
         {
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtLimite3);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtLimite3);
-            if (e.KeyValue == 27) { Limite_KeyDown("", e); return; }
+            if (e.KeyCode == Keys.Escape) { Limite_KeyDown("", e); return; }
 
 
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // These flags are set before the try, so they hold even if building or evaluating
                 // the command throws.
@@ -223,7 +222,7 @@ namespace SYNENEX.CalculoMax
         {
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtLimite4);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtLimite4);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Reproduce.Salida(0, 4);
                 Close();
@@ -239,7 +238,7 @@ namespace SYNENEX.CalculoMax
             reproduce.SpeakAsyncCancelAll();
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtLimite5);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtLimite5);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 // Escape here exits through Salida(0, 4) and not through Limite_KeyDown.
                 Reproduce.Salida(0, 4);

@@ -65,7 +65,7 @@ namespace SYNENEX.CalculoMax
             ReproduceVoz.Reproduce.ReproducciónActual(e, rtmdc2.Text);
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtmdc2);
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtmdc2);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 MDC_KeyDown("", e);
             }
@@ -77,11 +77,11 @@ namespace SYNENEX.CalculoMax
             ReproduceVoz.Reproduce.ReproducciónActual(e, rtmdc3.Text);
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtmdc3);
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtmdc3);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 MDC_KeyDown("", e);
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;

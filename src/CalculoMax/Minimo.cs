@@ -80,7 +80,7 @@ namespace SYNENEX.CalculoMax
             ReproduceVoz.Reproduce.ReproducciónActual(e, rMinimo2.Text);
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rMinimo2);
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rMinimo2);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Minimo_KeyDown("", e);
             }
@@ -92,23 +92,23 @@ namespace SYNENEX.CalculoMax
             ReproduceVoz.Reproduce.ReproducciónActual(e, rMinimo3.Text);
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rMinimo3);
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rMinimo3);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Minimo_KeyDown("", e);
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;
                 try
                 {
-                    string text = "";
-                    string text2 = "";
+                    string respuesta = "";
+                    string comando = "";
                     // An empty field yields "^" instead of skipping, so evaluation still runs on
-                    // that text.
+                    // that respuesta.
                     if (rMinimo2.Text == "" || rMinimo3.Text == "")
                     {
-                        text2 = "^";
+                        comando = "^";
                     }
                     else
                     {
@@ -116,35 +116,32 @@ namespace SYNENEX.CalculoMax
                         // [-1,0] silences progress output. The start list has one entry, so it
                         // fits a single variable. For example, expression "(x-2)^2" and variable
                         // "x" give "lbfgs((x-2)^2,[x], [1.0], 1e-4, [-1,0])".
-                        text2 = "lbfgs(" + rMinimo3.Text + ",[" + rMinimo2.Text + "], [1.0], 1e-4, [-1,0])";
-                        text2 = PresentaForm.MenuEditor.ComparaResposta(text2);
+                        comando = "lbfgs(" + rMinimo3.Text + ",[" + rMinimo2.Text + "], [1.0], 1e-4, [-1,0])";
+                        comando = PresentaForm.MenuEditor.ComparaResposta(comando);
                     }
                     // Guards against ComparaResposta returning an empty string.
-                    if (text2 != "")
+                    if (comando != "")
                     {
-                        text = MaximaCompiler.Maxima.EvalPrueba(text2);
+                        respuesta = MaximaCompiler.Maxima.EvalPrueba(comando);
                         // A result ending in "^" or "nil." counts as failure. On success the
-                        // trailing '$' is stripped for display, while the raw text is stored.
-                        if (!text.EndsWith("^") && !text.EndsWith("nil."))
+                        // trailing '$' is stripped for display, while the raw respuesta is stored.
+                        if (!respuesta.EndsWith("^") && !respuesta.EndsWith("nil."))
                         {
                             // Stops speech in progress so the result prompt is not queued behind
                             // it.
                             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
                             ReproduceVoz.Reproduce.RepCalDiferencial(4);
-                            PresentaForm.MenuEditor.ApresentaResultados(text2, text.TrimEnd(new char[]
-                            {
-                                '$'
-                            }));
-                            PresentaForm.MenuEditor.ArmazenaResultadosSaida(text);
+                            PresentaForm.MenuEditor.ApresentaResultados(comando, respuesta.TrimEnd('$'));
+                            PresentaForm.MenuEditor.ArmazenaResultadosSaida(respuesta);
                             FocoLimpa();
                         }
                         else
                         {
-                            // Failure text starting with "0" is not announced. The fields are
+                            // Failure respuesta starting with "0" is not announced. The fields are
                             // cleared either way.
-                            if (!text.StartsWith("0"))
+                            if (!respuesta.StartsWith("0"))
                             {
-                                PresentaForm.MenuEditor.ApresentaErrorsMenu(text, 0);
+                                PresentaForm.MenuEditor.ApresentaErrorsMenu(respuesta, 0);
                             }
                             FocoLimpa();
                         }

@@ -38,11 +38,11 @@ namespace SYNENEX.CalculoMax
             base.Close();
             if (EMPrincipal.modoEdicion)
             {
-                ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(0x25b));
+                ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(603));
             }
             else
             {
-                ReproduceVoz.Reproduce.Salida(600, 0x25e);
+                ReproduceVoz.Reproduce.Salida(600, 606);
             }
             this.FocoLimpa();
             // Only F1 reads the stored text back after closing.
@@ -64,7 +64,7 @@ namespace SYNENEX.CalculoMax
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, this.rtserie2);
 
             // 3. Escape
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 this.Serie_KeyDown("", e);
             }
@@ -79,7 +79,7 @@ namespace SYNENEX.CalculoMax
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtserie4);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtserie4);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Serie_KeyDown("", e);
             }
@@ -195,7 +195,7 @@ namespace SYNENEX.CalculoMax
             ReproduceVoz.Reproduce.ReproducciónActual(e, this.rtserie3.Text);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, this.rtserie3);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, this.rtserie3);
-            if (e.KeyValue == 0x1b)
+            if (e.KeyCode == Keys.Escape)
             {
                 this.Serie_KeyDown("", e);
             }
@@ -207,11 +207,11 @@ namespace SYNENEX.CalculoMax
             ReproduceVoz.Reproduce.ReproducciónActual(e, this.rtserie5.Text);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, this.rtserie5);
             SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, this.rtserie5);
-            if (e.KeyValue == 0x1b)
+            if (e.KeyCode == Keys.Escape)
             {
                 this.Serie_KeyDown("", e);
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // Limpiar cola de voz
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
@@ -286,7 +286,7 @@ namespace SYNENEX.CalculoMax
             this.rtserie6 = new RichTextBox();
             this.panel1.SuspendLayout();
             base.SuspendLayout();
-            this.panel1.BackColor = Color.FromArgb(0x22, 0x23, 0x26);
+            this.panel1.BackColor = Color.FromArgb(34, 35, 38);
             this.panel1.Controls.Add(this.rtserie5);
             this.panel1.Controls.Add(this.lserie5);
             this.panel1.Controls.Add(this.rtserie4);
@@ -299,40 +299,40 @@ namespace SYNENEX.CalculoMax
             this.panel1.Controls.Add(this.rtserie2);
             this.panel1.Controls.Add(this.lserie2);
             this.panel1.Controls.Add(this.rtserie6);
-            this.panel1.Location = new Point(0x19, 0x18);
+            this.panel1.Location = new Point(25, 24);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new Size(450, 0x133);
+            this.panel1.Size = new Size(450, 307);
             this.panel1.TabIndex = 30;
             this.rtserie5.BackColor = Color.Black;
             this.rtserie5.BorderStyle = BorderStyle.None;
             this.rtserie5.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rtserie5.ForeColor = Color.White;
-            this.rtserie5.Location = new Point(0xd3, 0x106);
+            this.rtserie5.Location = new Point(211, 262);
             this.rtserie5.Multiline = false;
             this.rtserie5.Name = "rtserie5";
-            this.rtserie5.Size = new Size(0xec, 0x21);
+            this.rtserie5.Size = new Size(236, 33);
             this.rtserie5.TabIndex = 4;
             this.rtserie5.Text = "";
             this.rtserie5.KeyDown += new KeyEventHandler(this.rtserie5_KeyDown);
             this.rtserie5.KeyPress += new KeyPressEventHandler(this.rtserie1_KeyPress);
             this.rtserie5.KeyUp += new KeyEventHandler(this.rtserie5_KeyUp);
-            this.lserie5.BackColor = Color.FromArgb(0x22, 0x23, 0x26);
+            this.lserie5.BackColor = Color.FromArgb(34, 35, 38);
             this.lserie5.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.lserie5.ForeColor = Color.FromArgb(0xdf, 0xe0, 230);
-            this.lserie5.Location = new Point(10, 0xd8);
+            this.lserie5.ForeColor = Color.FromArgb(223, 224, 230);
+            this.lserie5.Location = new Point(10, 216);
             this.lserie5.Name = "lserie5";
-            this.lserie5.Size = new Size(0xc3, 0x21);
-            this.lserie5.TabIndex = 0x1f;
+            this.lserie5.Size = new Size(195, 33);
+            this.lserie5.TabIndex = 31;
             this.lserie5.Text = "Grau máximo";
             this.lserie5.TextAlign = ContentAlignment.MiddleLeft;
             this.rtserie4.BackColor = Color.Black;
             this.rtserie4.BorderStyle = BorderStyle.None;
             this.rtserie4.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rtserie4.ForeColor = Color.White;
-            this.rtserie4.Location = new Point(0xd3, 0xda);
+            this.rtserie4.Location = new Point(211, 218);
             this.rtserie4.Multiline = false;
             this.rtserie4.Name = "rtserie4";
-            this.rtserie4.Size = new Size(0xec, 0x21);
+            this.rtserie4.Size = new Size(236, 33);
             this.rtserie4.TabIndex = 3;
             this.rtserie4.Text = "";
             this.rtserie4.KeyDown += new KeyEventHandler(this.rtserie4_KeyDown);
@@ -342,99 +342,99 @@ namespace SYNENEX.CalculoMax
             this.rtserie3.BorderStyle = BorderStyle.None;
             this.rtserie3.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rtserie3.ForeColor = Color.White;
-            this.rtserie3.Location = new Point(0xd3, 0xaf);
+            this.rtserie3.Location = new Point(211, 175);
             this.rtserie3.Multiline = false;
             this.rtserie3.Name = "rtserie3";
-            this.rtserie3.Size = new Size(0xec, 0x21);
+            this.rtserie3.Size = new Size(236, 33);
             this.rtserie3.TabIndex = 2;
             this.rtserie3.Text = "";
             this.rtserie3.KeyDown += new KeyEventHandler(this.rtserie3_KeyDown);
             this.rtserie3.KeyPress += new KeyPressEventHandler(this.rtserie1_KeyPress);
             this.rtserie3.KeyUp += new KeyEventHandler(this.rtserie3_KeyUp);
-            this.lserie4.BackColor = Color.FromArgb(0x22, 0x23, 0x26);
+            this.lserie4.BackColor = Color.FromArgb(34, 35, 38);
             this.lserie4.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.lserie4.ForeColor = Color.FromArgb(0xdf, 0xe0, 230);
-            this.lserie4.Location = new Point(10, 0xaf);
+            this.lserie4.ForeColor = Color.FromArgb(223, 224, 230);
+            this.lserie4.Location = new Point(10, 175);
             this.lserie4.Name = "lserie4";
-            this.lserie4.Size = new Size(0x7b, 0x21);
-            this.lserie4.TabIndex = 0x1c;
+            this.lserie4.Size = new Size(123, 33);
+            this.lserie4.TabIndex = 28;
             this.lserie4.Text = "Ponto";
             this.lserie4.TextAlign = ContentAlignment.MiddleLeft;
-            this.lserie1.BackColor = Color.FromArgb(0x7a, 0xb8, 0);
+            this.lserie1.BackColor = Color.FromArgb(122, 184, 0);
             this.lserie1.BorderStyle = BorderStyle.Fixed3D;
             this.lserie1.Font = new Font("Microsoft Sans Serif", 27.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lserie1.ForeColor = Color.White;
             this.lserie1.Location = new Point(3, 0);
             this.lserie1.Name = "lserie1";
-            this.lserie1.Size = new Size(0x12e, 50);
-            this.lserie1.TabIndex = 0x18;
+            this.lserie1.Size = new Size(302, 50);
+            this.lserie1.TabIndex = 24;
             this.lserie1.Text = "Série de Taylor";
             this.lserie1.TextAlign = ContentAlignment.MiddleCenter;
-            this.lserie6.BackColor = Color.FromArgb(0x22, 0x23, 0x26);
+            this.lserie6.BackColor = Color.FromArgb(34, 35, 38);
             this.lserie6.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.lserie6.ForeColor = Color.FromArgb(0xdf, 0xe0, 230);
-            this.lserie6.Location = new Point(10, 0x106);
+            this.lserie6.ForeColor = Color.FromArgb(223, 224, 230);
+            this.lserie6.Location = new Point(10, 262);
             this.lserie6.Name = "lserie6";
-            this.lserie6.Size = new Size(0xa4, 0x21);
-            this.lserie6.TabIndex = 0x1b;
+            this.lserie6.Size = new Size(164, 33);
+            this.lserie6.TabIndex = 27;
             this.lserie6.Text = "Expressão";
             this.lserie6.TextAlign = ContentAlignment.MiddleLeft;
             this.rtserie1.BackColor = Color.Black;
             this.rtserie1.BorderStyle = BorderStyle.None;
             this.rtserie1.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rtserie1.ForeColor = Color.White;
-            this.rtserie1.Location = new Point(0xd3, 0x55);
+            this.rtserie1.Location = new Point(211, 85);
             this.rtserie1.Multiline = false;
             this.rtserie1.Name = "rtserie1";
-            this.rtserie1.Size = new Size(0xec, 0x21);
+            this.rtserie1.Size = new Size(236, 33);
             this.rtserie1.TabIndex = 0;
             this.rtserie1.Text = "";
             this.rtserie1.Visible = false;
             this.rtserie1.KeyDown += new KeyEventHandler(this.Serie_KeyDown);
             this.rtserie1.KeyPress += new KeyPressEventHandler(this.rtserie1_KeyPress);
             this.rtserie1.KeyUp += new KeyEventHandler(this.rtserie1_KeyUp);
-            this.lserie3.BackColor = Color.FromArgb(0x22, 0x23, 0x26);
+            this.lserie3.BackColor = Color.FromArgb(34, 35, 38);
             this.lserie3.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.lserie3.ForeColor = Color.FromArgb(0xdf, 0xe0, 230);
+            this.lserie3.ForeColor = Color.FromArgb(223, 224, 230);
             this.lserie3.Location = new Point(10, 130);
             this.lserie3.Name = "lserie3";
-            this.lserie3.Size = new Size(0x7b, 0x21);
-            this.lserie3.TabIndex = 0x1a;
+            this.lserie3.Size = new Size(123, 33);
+            this.lserie3.TabIndex = 26;
             this.lserie3.Text = "Variavel";
             this.lserie3.TextAlign = ContentAlignment.MiddleLeft;
             this.rtserie2.BackColor = Color.Black;
             this.rtserie2.BorderStyle = BorderStyle.None;
             this.rtserie2.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rtserie2.ForeColor = Color.White;
-            this.rtserie2.Location = new Point(0xd3, 130);
+            this.rtserie2.Location = new Point(211, 130);
             this.rtserie2.Multiline = false;
             this.rtserie2.Name = "rtserie2";
-            this.rtserie2.Size = new Size(0xec, 0x21);
+            this.rtserie2.Size = new Size(236, 33);
             this.rtserie2.TabIndex = 1;
             this.rtserie2.Text = "";
             this.rtserie2.KeyDown += new KeyEventHandler(this.rtserie2_KeyDown);
             this.rtserie2.KeyPress += new KeyPressEventHandler(this.rtserie2_KeyPress);
             this.rtserie2.KeyUp += new KeyEventHandler(this.rtserie2_KeyUp);
-            this.lserie2.BackColor = Color.FromArgb(0x22, 0x23, 0x26);
+            this.lserie2.BackColor = Color.FromArgb(34, 35, 38);
             this.lserie2.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.lserie2.ForeColor = Color.FromArgb(0xdf, 0xe0, 230);
-            this.lserie2.Location = new Point(10, 0x55);
+            this.lserie2.ForeColor = Color.FromArgb(223, 224, 230);
+            this.lserie2.Location = new Point(10, 85);
             this.lserie2.Name = "lserie2";
-            this.lserie2.Size = new Size(0x7b, 0x21);
-            this.lserie2.TabIndex = 0x19;
+            this.lserie2.Size = new Size(123, 33);
+            this.lserie2.TabIndex = 25;
             this.lserie2.Text = "Função";
             this.lserie2.TextAlign = ContentAlignment.MiddleLeft;
             this.lserie2.Visible = false;
-            this.rtserie6.Location = new Point(0x17a, 0x16);
+            this.rtserie6.Location = new Point(378, 22);
             this.rtserie6.Name = "rtserie6";
-            this.rtserie6.Size = new Size(0x45, 0x15);
+            this.rtserie6.Size = new Size(69, 21);
             this.rtserie6.TabIndex = 3;
             this.rtserie6.Text = "Serie";
             this.rtserie6.Visible = false;
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.FromArgb(0x23, 0x23, 0x26);
-            base.ClientSize = new Size(500, 0x163);
+            this.BackColor = Color.FromArgb(35, 35, 38);
+            base.ClientSize = new Size(500, 355);
             base.Controls.Add(this.panel1);
             base.FormBorderStyle = FormBorderStyle.None;
             base.Name = "Serie";

@@ -56,8 +56,7 @@ namespace SYNENEX.CalculoMax
 
             ValidacionesG.ValidacionesVarias.TeclasF(e, rtsoma2);
 
-            // 27 is Escape.
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Suma_KeyDown("", e);
             }
@@ -69,7 +68,7 @@ namespace SYNENEX.CalculoMax
 
             ValidacionesG.ValidacionesVarias.TeclasF(e, rtsoma3);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Suma_KeyDown("", e);
             }
@@ -81,7 +80,7 @@ namespace SYNENEX.CalculoMax
 
             ValidacionesG.ValidacionesVarias.TeclasF(e, rtsoma4);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Suma_KeyDown("", e);
             }
@@ -210,12 +209,12 @@ namespace SYNENEX.CalculoMax
 
             ValidacionesG.ValidacionesVarias.TeclasF(e, rtsoma5);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Suma_KeyDown("", e);
             }
           
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // Stops earlier speech so it does not talk over the result.
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();

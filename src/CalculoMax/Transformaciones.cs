@@ -77,14 +77,14 @@ namespace SYNENEX.CalculoMax
         private void LbTrans_KeyDown(object sender, KeyEventArgs e)
         {
             reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Reproduce.ReproduceSMA(1);
                 Close();                
             }
 
-            // 38 is Up. Up on the first row or Down on the last plays the boundary sound.
-            if ((e.KeyValue == 38) && (LbTrans.SelectedIndex == 0) || (e.KeyData == Keys.Down) && (LbTrans.SelectedIndex == acumulador - 1))
+            // Up on the first row or Down on the last plays the boundary sound.
+            if ((e.KeyCode == Keys.Up) && (LbTrans.SelectedIndex == 0) || (e.KeyData == Keys.Down) && (LbTrans.SelectedIndex == acumulador - 1))
             {
                 Reproduce.SonidosSistema(1);
             }           
@@ -99,7 +99,7 @@ namespace SYNENEX.CalculoMax
                 reproduce.SpeakAsync(IdiomaPrirario.IdiomaSubmenu(665));
             }            
 
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {                
                 if (LbTrans.SelectedIndex == 0)
                 {

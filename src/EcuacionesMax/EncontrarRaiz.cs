@@ -50,7 +50,7 @@ namespace SYNENEX.EcuacionesMax
 
             ValidacionesVarias.Flechas(e, rtEnRaiz1);
             ValidacionesVarias.TeclasF(e, rtEnRaiz1);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                      Close();
                     // The spoken exit message depends on whether edit mode is on.
@@ -73,7 +73,7 @@ namespace SYNENEX.EcuacionesMax
             ValidacionesVarias.Flechas(e, rtEnRaiz2);
             ValidacionesVarias.TeclasF(e, rtEnRaiz2);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 // Escape is routed through the form handler so every field closes the same way.
                 // The sender is not used.
@@ -88,7 +88,7 @@ namespace SYNENEX.EcuacionesMax
             ValidacionesVarias.Flechas(e, rtEnRaiz3);
             ValidacionesVarias.TeclasF(e, rtEnRaiz3);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 EncontrarRaiz_KeyDown("", e);
             }
@@ -101,7 +101,7 @@ namespace SYNENEX.EcuacionesMax
             ValidacionesVarias.Flechas(e, rtEnRaiz4);
             ValidacionesVarias.TeclasF(e, rtEnRaiz4);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 EncontrarRaiz_KeyDown("", e);
 
@@ -219,12 +219,12 @@ namespace SYNENEX.EcuacionesMax
             ValidacionesVarias.Flechas(e, rtEnRaiz5);
             ValidacionesVarias.TeclasF(e, rtEnRaiz5);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 EncontrarRaiz_KeyDown("", e);
             }
 
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // Stops any field echo still being spoken so it does not overlap the result.
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();

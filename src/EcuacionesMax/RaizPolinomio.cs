@@ -40,7 +40,7 @@ namespace SYNENEX.EcuacionesMax
             ValidacionesVarias.Flechas(e, rtRaizPol1);
             ValidacionesVarias.TeclasF(e, rtRaizPol1);
 
-            if (e.KeyValue == (int)Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 if (EMPrincipal.modoEdicion) reproduce.SpeakAsync(IdiomaPrirario.IdiomaSubmenu(603));
@@ -85,8 +85,8 @@ namespace SYNENEX.EcuacionesMax
 
             // KeyPreview is not set, so the form's own KeyDown does not fire while this box has
             // focus. Escape is passed on by hand.
-            if (e.KeyValue == (int)Keys.Escape) RaizPolinomio_KeyDown("", e);
-            if (e.KeyValue == (int)Keys.Enter)
+            if (e.KeyCode == Keys.Escape) RaizPolinomio_KeyDown("", e);
+            if (e.KeyCode == Keys.Enter)
             {
                 reproduce.SpeakAsyncCancelAll();
                 MenuEditor.MenuActivo(0);

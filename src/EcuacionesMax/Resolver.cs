@@ -29,7 +29,7 @@ namespace SYNENEX.EcuacionesMax
             ValidacionesVarias.Flechas(e, rtResolver1);
             ValidacionesVarias.TeclasF(e, rtResolver1);
 
-            if (e.KeyValue == (int)Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 if (EMPrincipal.modoEdicion) reproduce.SpeakAsync(IdiomaPrirario.IdiomaSubmenu(603));
@@ -45,7 +45,7 @@ namespace SYNENEX.EcuacionesMax
 
             // KeyPreview is not set, so the form's KeyDown misses keys sent to a focused box.
             // Escape is forwarded here.
-            if (e.KeyValue == (int)Keys.Escape)    Resolver_KeyDown("", e);   
+            if (e.KeyCode == Keys.Escape)    Resolver_KeyDown("", e);   
         }
         private void Resolver_Load(object sender, EventArgs e)
         {
@@ -70,9 +70,9 @@ namespace SYNENEX.EcuacionesMax
         {
             ValidacionesVarias.Flechas(e, rtResolver3);
             ValidacionesVarias.TeclasF(e, rtResolver3);
-            if (e.KeyValue == (int)Keys.Escape) Resolver_KeyDown("", e);
+            if (e.KeyCode == Keys.Escape) Resolver_KeyDown("", e);
 
-            if (e.KeyValue == (int)Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
             {
                 MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;

@@ -74,14 +74,14 @@ namespace SYNENEX.EcuacionesMax
             ValidacionesVarias.Flechas(e, rt);
             ValidacionesVarias.TeclasF(e, rt);
 
-            if (e.KeyValue == 27) //tecla escape
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 ReproduceVoz.Reproduce.Salida(600, 604);
                 rtSolSL2.Clear();
             }
 
-            if (e.KeyValue == 13 && rt == rtSolSL2) //tecla entrar
+            if (e.KeyCode == Keys.Enter && rt == rtSolSL2)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;

@@ -34,7 +34,7 @@ namespace SYNENEX.EditarMax
             Reproduce.ReproducciónActual(e, rtEditar1.Text);
             ValidacionesVarias.Flechas(e, rtEditar1);
             ValidacionesVarias.TeclasF(e, rtEditar1);
-            if (e.KeyValue == (char)Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 Reproduce.Salida(600, 606);
@@ -48,7 +48,7 @@ namespace SYNENEX.EditarMax
             Reproduce.ReproducciónActual(e, rtEditar2.Text);
             ValidacionesVarias.TeclasF(e, rtEditar2);
             ValidacionesVarias.Flechas(e, rtEditar2);
-            if (e.KeyValue == (char)Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 // Escape is handed to the form handler so closing, the exit prompt and clearing
                 // happen in one place.
@@ -63,11 +63,11 @@ namespace SYNENEX.EditarMax
             ValidacionesVarias.Flechas(e, rtEditar3);
             ValidacionesVarias.TeclasF(e, rtEditar3);
 
-            if (e.KeyValue == (char)Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 Editar_KeyDown("", e);
             }
-            if (e.KeyValue == (char)Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
             {
                 MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;
