@@ -140,7 +140,7 @@ namespace SYNENEX
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
             // Before closing, the active menu goes back to 600 (set to 605 on load). After
             // closing, the caret moves to the end of the editor text.
-            if (e.KeyValue == 27) //Esc
+            if (e.KeyCode == Keys.Escape)
             {
                 PresentaForm.MenuEditor.MenuActivo(600);
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
@@ -148,9 +148,9 @@ namespace SYNENEX
                 PresentaForm.MenuEditor.rtEditor.SelectionStart = PresentaForm.MenuEditor.rtEditor.Text.Length;
             }
 
-            // 38 is Up. Index 9 is treated as the last option, so the edge sound is right only
+            // Index 9 is treated as the last option, so the edge sound is right only
             // when the file holds ten lines.
-            if ((e.KeyValue == 38 && LbAlgebra.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbAlgebra.SelectedIndex == 9))
+            if ((e.KeyCode == Keys.Up && LbAlgebra.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbAlgebra.SelectedIndex == 9))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);// Sonido de los extremos de la lista
             }
@@ -160,7 +160,7 @@ namespace SYNENEX
                 ReproduceVoz.reproduce.SpeakAsync(LbAlgebra.Text);
             }
 
-            if (e.KeyValue == 13) //Enter.
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbAlgebra.SelectedIndex == 0)
                 {

@@ -187,7 +187,7 @@ namespace SYNENEX
 
 
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == (int)Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 // Escape hands the active menu back to 600 and puts the editor caret at the end of
                 // the text.
@@ -199,7 +199,7 @@ namespace SYNENEX
 
             // The last row is fixed at 7, so the tone assumes an eight-line file. KeyData includes
             // modifiers, so only a bare Down counts.
-            if ((e.KeyValue == (int)Keys.Up) && (LbSimplificar.SelectedIndex == 0)
+            if ((e.KeyCode == Keys.Up) && (LbSimplificar.SelectedIndex == 0)
                 || (e.KeyData == Keys.Down) && (LbSimplificar.SelectedIndex == 7))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
@@ -208,7 +208,7 @@ namespace SYNENEX
             if (e.KeyData == Keys.F1)
                 ReproduceVoz.reproduce.SpeakAsync(LbSimplificar.Text);
 
-            if (e.KeyValue == (int)Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
             {              
 
                 if (LbSimplificar.SelectedIndex == 0)

@@ -38,7 +38,7 @@ namespace SYNENEX.AlgebraMax
         private void GMatriz_Load(object sender, EventArgs e)
         {
             // Commas are trimmed from the localized title.
-            lGMatriz1.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(632).Trim(new char[] { ',' });//Gerar matriz
+            lGMatriz1.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(632).Trim(',');//Gerar matriz
             lGMatriz2.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(359);//Função
             lGMatriz4.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(355);//Colunas
             lGMatriz3.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(356);//Linhas
@@ -52,7 +52,7 @@ namespace SYNENEX.AlgebraMax
             ValidacionesVarias.TeclasF(e, rtGMatriz1);
             // Escape closes the dialog. The element, row and column boxes forward it here so every
             // field closes the same way.
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 if (EMPrincipal.modoEdicion)
@@ -70,7 +70,7 @@ namespace SYNENEX.AlgebraMax
         {
             ValidacionesVarias.Flechas(e, rtGMatriz2);
             ValidacionesVarias.TeclasF(e, rtGMatriz2);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 GMatriz_KeyDown("", e);
             }
@@ -80,7 +80,7 @@ namespace SYNENEX.AlgebraMax
         {
             ValidacionesVarias.Flechas(e, rtGMatriz3);
             ValidacionesVarias.TeclasF(e, rtGMatriz3);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 GMatriz_KeyDown("", e);
             }
@@ -166,11 +166,11 @@ namespace SYNENEX.AlgebraMax
         {
             ValidacionesVarias.Flechas(e, rtGMatriz4);
             ValidacionesVarias.TeclasF(e, rtGMatriz4);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 GMatriz_KeyDown("", e);
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 reproduce.SpeakAsyncCancelAll();
                 PresentaForm.MenuEditor.MenuActivo(0);
@@ -200,8 +200,8 @@ namespace SYNENEX.AlgebraMax
                             // The leading "1*" is stripped before showing and storing. The shown
                             // result drops only trailing '$'; the stored one drops '$' at both
                             // ends.
-                            PresentaForm.MenuEditor.ApresentaResultados(Resposta.TrimStart(new char[] { '1', '*' }), Resultado.TrimEnd(new char[] { '$' }));
-                            PresentaForm.MenuEditor.ArmazenaResultadosSaida1(Resposta.TrimStart(new char[] { '1', '*' }), Resultado.Trim(new char[] { '$' }));
+                            PresentaForm.MenuEditor.ApresentaResultados(Resposta.TrimStart('1', '*'), Resultado.TrimEnd('$'));
+                            PresentaForm.MenuEditor.ArmazenaResultadosSaida1(Resposta.TrimStart('1', '*'), Resultado.Trim('$'));
                             FocoLimpa();
                         }
                         else

@@ -42,7 +42,7 @@ namespace SYNENEX.AlgebraMax
             ValidacionesVarias.Flechas(e, rtInMatriz1);
             ValidacionesVarias.TeclasF(e, rtInMatriz1);
 
-            if (e.KeyValue == 27)// ESC
+            if (e.KeyCode == Keys.Escape)// ESC
             {
                 Close();
 
@@ -63,7 +63,7 @@ namespace SYNENEX.AlgebraMax
             ValidacionesVarias.Flechas(e, rtInMatriz2);
             ValidacionesVarias.TeclasF(e, rtInMatriz2);
 
-            if (e.KeyValue == 27)// ESC
+            if (e.KeyCode == Keys.Escape)// ESC
             {
                 // Esc goes to the form handler so every field closes the dialog the same way. The
                 // sender is not used.
@@ -77,11 +77,11 @@ namespace SYNENEX.AlgebraMax
 
             ValidacionesVarias.Flechas(e, rtInMatriz3);
             ValidacionesVarias.TeclasF(e, rtInMatriz3);
-            if (e.KeyValue == 27)// ESC
+            if (e.KeyCode == Keys.Escape)// ESC
             {
                 IntroducirMatriz_KeyDown("", e);
             }
-            if (e.KeyValue == 13) // ENTER
+            if (e.KeyCode == Keys.Enter) // ENTER
             {
                 try
                 {
@@ -199,11 +199,11 @@ namespace SYNENEX.AlgebraMax
             ValidacionesVarias.Flechas(e, rtInMatriz4);
             ValidacionesVarias.TeclasF(e, rtInMatriz4);
 
-            if (e.KeyValue == 27)// ESC
+            if (e.KeyCode == Keys.Escape)// ESC
             {
                 IntroducirMatriz_KeyDown("", e);
             }
-            if (e.KeyValue == 13) // ENTER
+            if (e.KeyCode == Keys.Enter) // ENTER
             {
                 try
                 {

@@ -53,7 +53,7 @@ namespace SYNENEX.AlgebraMax
 
         private void MatrizLxC_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 activado = true;
                 this.Close();
@@ -151,13 +151,13 @@ namespace SYNENEX.AlgebraMax
             //Teclas direccionais
             ValidacionesVarias.FlechasMatrizF(e, Rtext, NunTexBox - 1);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 // Escape from a box reuses the form-level handler.
                 MatrizLxC_KeyDown("", e);
             }
 
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // These flags are set before evaluation, so they stay set even if it fails or
                 // throws.
@@ -245,8 +245,8 @@ namespace SYNENEX.AlgebraMax
                             {
                                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
                                 ReproduceVoz.Reproduce.RepCalDiferencial(4); //reproduce voz en 4 partes resposta e doble click
-                                PresentaForm.MenuEditor.ApresentaResultados(matrix.TrimStart(new char[] { '1', '*' }), resposta.TrimEnd(new char[] { '$' }));
-                                PresentaForm.MenuEditor.ArmazenaResultadosSaida1(matrix.TrimStart(new char[] { '1', '*' }), resposta.TrimEnd(new char[] { '$' }));
+                                PresentaForm.MenuEditor.ApresentaResultados(matrix.TrimStart('1', '*'), resposta.TrimEnd('$'));
+                                PresentaForm.MenuEditor.ArmazenaResultadosSaida1(matrix.TrimStart('1', '*'), resposta.TrimEnd('$'));
                             }
                             this.FocoLimpa();
                         }

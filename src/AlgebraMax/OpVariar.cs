@@ -44,7 +44,7 @@ namespace SYNENEX.AlgebraMax
 
             ValidacionesVarias.Flechas(e, rtOpVarias1);
             ValidacionesVarias.TeclasF(e, rtOpVarias1);
-            if (e.KeyValue == 27)//Cierra la ventana con la tecla ESC.
+            if (e.KeyCode == Keys.Escape)//Cierra la ventana con la tecla ESC.
             {
                 Close();
                 if (EMPrincipal.modoEdicion)
@@ -88,13 +88,13 @@ namespace SYNENEX.AlgebraMax
         {
             ValidacionesVarias.Flechas(e, rtOpVarias2);
             ValidacionesVarias.TeclasF(e, rtOpVarias2);
-            if (e.KeyValue == 27)//Cierra la ventana con la tecla ESC.
+            if (e.KeyCode == Keys.Escape)//Cierra la ventana con la tecla ESC.
             {
                 // The form handler ignores the sender, but it also runs Flechas and TeclasF
                 // against rtOpVarias1 with this same key.
                 GMatrizIn_KeyDown("", e);
             }
-            if (e.KeyValue == 13)//Pulsando ENTER
+            if (e.KeyCode == Keys.Enter)//Pulsando ENTER
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;
@@ -102,39 +102,39 @@ namespace SYNENEX.AlgebraMax
                 {
                     // Builds the Maxima call from the hidden function name and the typed argument;
                     // for example, "determinant" and "A" give "determinant(A)".
-                    string rtLabel = rtOpVarias3.Text + "(" + rtOpVarias2.Text + ")";
-                    rtLabel = PresentaForm.MenuEditor.ComparaResposta(rtLabel);
+                    string comando = rtOpVarias3.Text + "(" + rtOpVarias2.Text + ")";
+                    comando = PresentaForm.MenuEditor.ComparaResposta(comando);
                     // Inputs are cleared before evaluation, so they are empty whether or not the
                     // call succeeds.
                     FocoLimpa();
                     // An empty string from ComparaResposta means nothing is evaluated, but the
                     // window still closes.
-                    if (rtLabel != "")
+                    if (comando != "")
                     {
                         // Eigenvectors are found exactly, as Serie does: with floats Maxima finds none.
                         bool exacto = rtOpVarias3.Text == "eigenvectors";
                         if (exacto) MaximaCompiler.Maxima.EvalPrueba("1*numer: false");
-                        string rtSaida = MaximaCompiler.Maxima.EvalPrueba(rtLabel);
+                        string resposta = MaximaCompiler.Maxima.EvalPrueba(comando);
                         if (exacto) MaximaCompiler.Maxima.EvalPrueba("1*numer: true");
 
                         // Output ending in "^", ";" or "nil." is treated as an error. Anything
                         // else is a result.
-                        if (!rtSaida.EndsWith("^") && (!rtSaida.EndsWith(";")) && (!rtSaida.EndsWith("nil.")))
+                        if (!resposta.EndsWith("^") && (!resposta.EndsWith(";")) && (!resposta.EndsWith("nil.")))
                         {
                             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
                             ReproduceVoz.Reproduce.RepCalDiferencial(4);
                             // TrimStart removes every leading '1' or '*', not just a "1*" prefix.
                             // The displayed result loses its trailing '$' signs, while the stored
                             // one keeps them.
-                            PresentaForm.MenuEditor.ApresentaResultados(rtLabel.TrimStart(new char[] { '1', '*' }), rtSaida.TrimEnd(new char[] { '$' }));
-                            PresentaForm.MenuEditor.ArmazenaResultadosSaida1(rtLabel.TrimStart(new char[] { '1', '*' }), rtSaida);
+                            PresentaForm.MenuEditor.ApresentaResultados(comando.TrimStart('1', '*'), resposta.TrimEnd('$'));
+                            PresentaForm.MenuEditor.ArmazenaResultadosSaida1(comando.TrimStart('1', '*'), resposta);
                             FocoLimpa();
                         }
                         else
                         {
                             // Error text starting with "0" is not shown.
-                            if (!rtSaida.StartsWith("0"))//Apresento el error.
-                                PresentaForm.MenuEditor.ApresentaErrorsMenu(rtSaida, 0);
+                            if (!resposta.StartsWith("0"))//Apresento el error.
+                                PresentaForm.MenuEditor.ApresentaErrorsMenu(resposta, 0);
                             FocoLimpa();
                         }
                     }

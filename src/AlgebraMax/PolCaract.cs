@@ -37,7 +37,7 @@ namespace SYNENEX.AlgebraMax
             ValidacionesVarias.Flechas(e, rtPCMatriz5);
             ValidacionesVarias.TeclasF(e, rtPCMatriz5);
 
-            if (e.KeyValue == 27) //tecla escape
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 if (EMPrincipal.modoEdicion)
@@ -47,7 +47,7 @@ namespace SYNENEX.AlgebraMax
                 rtPCMatriz5.Clear();
             }
 
-            if (e.KeyValue == 13) //tecla entrar
+            if (e.KeyCode == Keys.Enter)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;

@@ -47,7 +47,7 @@ namespace SYNENEX.SimplificarMax
             ValidacionesVarias.Flechas(e, rtSimExp2);
             ValidacionesVarias.TeclasF(e, rtSimExp2);
 
-            if (e.KeyValue == 27) //tecla escape
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 if (EMPrincipal.modoEdicion)
@@ -57,7 +57,7 @@ namespace SYNENEX.SimplificarMax
                 rtSimExp2.Clear();
             }
 
-            if (e.KeyValue == 13) //tecla entrar
+            if (e.KeyCode == Keys.Enter)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Calculo.OperaExecutada = true;

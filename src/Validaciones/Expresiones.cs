@@ -87,7 +87,7 @@ namespace SYNENEX.Validaciones
         private void LbExpressoes_KeyDown(object sender, KeyEventArgs e)
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == (int)Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 ExArmazenada = "";
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
@@ -95,7 +95,7 @@ namespace SYNENEX.Validaciones
             }
 
             // With 5 rows, acumulador - 1 = 4, so Down on row 4 plays the tone.
-            if ((e.KeyValue == (int)Keys.Up) && (LbExpressoes.SelectedIndex == 0)
+            if ((e.KeyCode == Keys.Up) && (LbExpressoes.SelectedIndex == 0)
                 || (e.KeyData == Keys.Down) && (LbExpressoes.SelectedIndex == acumulador - 1))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
@@ -106,7 +106,7 @@ namespace SYNENEX.Validaciones
             if (e.KeyData == Keys.F5)
                 ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(416));
 
-            if (e.KeyValue == (int)Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
             {
                 // Row 0 is not an expression, and an empty list has none; Enter there plays a
                 // prompt instead of choosing.
@@ -271,7 +271,7 @@ namespace SYNENEX.Validaciones
         private void LbFunciones_KeyDown(object sender, KeyEventArgs e)
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == (int)Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 // Empty marks that no function was chosen.
                 FunArmazenada = "";
@@ -280,7 +280,7 @@ namespace SYNENEX.Validaciones
                 Close();
             }
 
-            if ((e.KeyValue == (int)Keys.Up) && (LbFunciones.SelectedIndex == 0)
+            if ((e.KeyCode == Keys.Up) && (LbFunciones.SelectedIndex == 0)
                 || (e.KeyData == Keys.Down) && (LbFunciones.SelectedIndex == acumulador - 1))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
@@ -288,7 +288,7 @@ namespace SYNENEX.Validaciones
             if (e.KeyData == Keys.F1)
                 PresentaForm.MenuEditor.RespostaFala(LbFunciones.Text);
 
-            if (e.KeyValue == (int)Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbFunciones.SelectedIndex == 0)
                     ReproduceVoz.Reproduce.ReproduceSMA(15);

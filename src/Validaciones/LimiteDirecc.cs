@@ -77,14 +77,14 @@ namespace SYNENEX.Validaciones
         {
             // Every key press first cuts off any speech still playing.
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 PresentaForm.MenuEditor.MenuActivo(600);
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
                 this.Close();
             }
             // The bottom-edge sound at index 3 assumes the file has exactly four lines.
-            if (e.KeyValue == (int)Keys.Up && LbLimiteDirec.SelectedIndex == 0 ||
+            if (e.KeyCode == Keys.Up && LbLimiteDirec.SelectedIndex == 0 ||
                  e.KeyData == Keys.Down && LbLimiteDirec.SelectedIndex == 3)
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
@@ -93,7 +93,7 @@ namespace SYNENEX.Validaciones
             {
                 PresentaForm.MenuEditor.RespostaFala1(LbLimiteDirec.Text);
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbLimiteDirec.SelectedIndex == 0)
                 {

@@ -78,13 +78,13 @@ namespace SYNENEX.Validaciones
         private void LbLimitePonto_KeyDown(object sender, KeyEventArgs e)
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
                 this.Close();
             }
             // The bottom-edge sound at index 5 assumes the file has exactly six lines.
-            if (e.KeyValue == (int)Keys.Up && LbLimitePonto.SelectedIndex == 0 ||
+            if (e.KeyCode == Keys.Up && LbLimitePonto.SelectedIndex == 0 ||
                  e.KeyData == Keys.Down && LbLimitePonto.SelectedIndex == 5)
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
@@ -98,7 +98,7 @@ namespace SYNENEX.Validaciones
             {
                 ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(382));
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // Row 0 is a heading. The return keeps Enter on it from closing the dialog.
                 if (LbLimitePonto.SelectedIndex == 0)

@@ -28,7 +28,7 @@ namespace SYNENEX.Validaciones
         {
             // Every key in the form goes through this call first.
             ReproduceVoz.Reproduce.ReproducciónActual(e, rtNumEcua1.Text);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 ReproduceVoz.Reproduce.Salida(600, 604);
                 FocoLimpa();
@@ -69,7 +69,7 @@ namespace SYNENEX.Validaciones
         private void rtNumEcua1_KeyDown(object sender, KeyEventArgs e)
         {
             ValidacionesG.ValidacionesVarias.Flechas(e, rtNumEcua1);
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 // Escape in the box goes through the form handler, so both paths leave the same
                 // way.
@@ -79,7 +79,7 @@ namespace SYNENEX.Validaciones
             {
                 PresentaForm.MenuEditor.RespostaFala1(rtNumEcua1.Text);
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 try
                 {

@@ -85,7 +85,7 @@ namespace SYNENEX.Validaciones
         private void LbOperadores_KeyDown(object sender, KeyEventArgs e)
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 OpAlmacenada = "";
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
@@ -93,7 +93,7 @@ namespace SYNENEX.Validaciones
             }
             // The bottom edge follows the loaded line count. For example, 5 lines put the edge
             // sound at index 4.
-            if (e.KeyValue == (int)Keys.Up && LbOperadores.SelectedIndex == 0 ||
+            if (e.KeyCode == Keys.Up && LbOperadores.SelectedIndex == 0 ||
                  e.KeyData == Keys.Down && LbOperadores.SelectedIndex == acumulador - 1)
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
@@ -107,7 +107,7 @@ namespace SYNENEX.Validaciones
             {
                 ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(420));
             }
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // Row 0 is a heading. The return keeps it from being stored as an operator.
                 if (LbOperadores.SelectedIndex == 0)

@@ -85,16 +85,16 @@ namespace SYNENEX.Validaciones
         {
             // Any key cuts off the current speech so the next prompt is not queued behind it.
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 ResObt = "";
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
                 Close();
             }
 
-            // 38 is Up. The bottom bound assumes ContadorResultados results sit below the ".."
+            // The bottom bound assumes ContadorResultados results sit below the ".."
             // row.
-            if ((e.KeyValue == 38 & LbRespostas.SelectedIndex == 0) || ((e.KeyData == System.Windows.Forms.Keys.Down & LbRespostas.SelectedIndex == EMPrincipal.ContadorResultados)))
+            if ((e.KeyCode == Keys.Up & LbRespostas.SelectedIndex == 0) || ((e.KeyData == System.Windows.Forms.Keys.Down & LbRespostas.SelectedIndex == EMPrincipal.ContadorResultados)))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -109,7 +109,7 @@ namespace SYNENEX.Validaciones
                 ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(415));
             }
 
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 // Enter on the ".." row plays a sound and keeps the dialog open.
                 if (LbRespostas.SelectedIndex == 0) { ReproduceVoz.Reproduce.ReproduceSMA(15); return; }

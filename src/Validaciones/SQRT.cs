@@ -42,7 +42,7 @@ namespace SYNENEX.Validaciones
             ValidacionesG.ValidacionesVarias.Flechas(e, rtSqrt1);
             ValidacionesG.ValidacionesVarias.TeclasF(e, rtSqrt1);
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 ReproduceVoz.reproduce.SpeakAsyncCancelAll();
                 ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(668));
@@ -52,7 +52,7 @@ namespace SYNENEX.Validaciones
 
             // MenuActivo(0) and OperacionIngresada are set outside the try, so they hold even when
             // the comparison throws, and the dialog closes either way.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 CalculoMax.OperaMath.OperacionIngresada = true;

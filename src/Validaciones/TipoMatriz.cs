@@ -52,7 +52,7 @@ namespace SYNENEX.Validaciones
         private void lbTMatriz_KeyDown(object sender, KeyEventArgs e)
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
                 Close();
@@ -64,12 +64,12 @@ namespace SYNENEX.Validaciones
             }
 
             // The bottom bound is fixed at row 4, which matches a file of five lines.
-            if ((e.KeyValue == 38 & lbTMatriz.SelectedIndex == 0) || ((e.KeyData == System.Windows.Forms.Keys.Down & lbTMatriz.SelectedIndex == 4)))
+            if ((e.KeyCode == Keys.Up & lbTMatriz.SelectedIndex == 0) || ((e.KeyData == System.Windows.Forms.Keys.Down & lbTMatriz.SelectedIndex == 4)))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
 
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (lbTMatriz.SelectedIndex <= 0) { ReproduceVoz.Reproduce.ReproduceSMA(15); return; }
 

@@ -295,20 +295,20 @@ namespace SYNENEX.Validaciones
                 // the start of the line.
                 int CarF = Selt - rt.GetFirstCharIndexOfCurrentLine();  //se 0 então é o inicio da linha
 
-                // KeyValue 35 is End and 36 is Home. Each one only announces the move, and the key
+                // End and Home only announce the move, and the key
                 // still reaches the control.
-                if (tecla.KeyValue == 35) ReproduceVoz.Reproduce.ReproduceSMA(17); //tecla fim - pressionada
-                if (tecla.KeyValue == 36) ReproduceVoz.Reproduce.ReproduceSMA(16); //tecla Incio - pressionada
+                if (tecla.KeyCode == Keys.End) ReproduceVoz.Reproduce.ReproduceSMA(17); //tecla fim - pressionada
+                if (tecla.KeyCode == Keys.Home) ReproduceVoz.Reproduce.ReproduceSMA(16); //tecla Incio - pressionada
                 if (tecla.KeyData == Keys.Delete) ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(133));
 
                 // An empty box on Backspace plays system sound 1 so the user knows there is
                 // nothing to delete.
                 if (tecla.KeyData == Keys.Back && rt.Text == "") ReproduceVoz.Reproduce.SonidosSistema(1);
 
-                // 37 is Left arrow. The character that will be passed over, just before the caret,
+                // The character that will be passed over, just before the caret,
                 // is read aloud. At the start of a line the key is swallowed and the line start is
                 // announced instead.
-                if (tecla.KeyValue == 37)
+                if (tecla.KeyCode == Keys.Left)
                 {
 
                     if (CarF == 0)
@@ -325,9 +325,9 @@ namespace SYNENEX.Validaciones
 
                 }
 
-                // 39 is Right arrow. The character under the caret is spoken. At the end of the
+                // The character under the caret is spoken. At the end of the
                 // text the key is swallowed, which also avoids indexing past Length.
-                if (tecla.KeyValue == 39)
+                if (tecla.KeyCode == Keys.Right)
                 {
                     if (Selt == rt.Text.Length)
                     {
@@ -533,12 +533,12 @@ namespace SYNENEX.Validaciones
                 int CarF = Selt - rt[NTB].GetFirstCharIndexOfCurrentLine();  //se 0 então é o inicio da linha
 
 
-                if (tecla.KeyValue == 35) ReproduceVoz.Reproduce.ReproduceSMA(17); //tecla fim - pressionada
-                if (tecla.KeyValue == 36) ReproduceVoz.Reproduce.ReproduceSMA(16); //tecla Incio - pressionada
+                if (tecla.KeyCode == Keys.End) ReproduceVoz.Reproduce.ReproduceSMA(17); //tecla fim - pressionada
+                if (tecla.KeyCode == Keys.Home) ReproduceVoz.Reproduce.ReproduceSMA(16); //tecla Incio - pressionada
 
                 if (tecla.KeyData == Keys.Back && rt[NTB].Text == "") ReproduceVoz.Reproduce.SonidosSistema(1);
 
-                if (tecla.KeyValue == 37)
+                if (tecla.KeyCode == Keys.Left)
                 {
 
                     if (CarF == 0)
@@ -553,7 +553,7 @@ namespace SYNENEX.Validaciones
 
                 }
 
-                if (tecla.KeyValue == 39)
+                if (tecla.KeyCode == Keys.Right)
                 {
                     if (Selt == rt[NTB].Text.Length)
                     {

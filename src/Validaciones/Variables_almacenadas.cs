@@ -80,7 +80,7 @@ namespace SYNENEX.Validaciones
         {
             reproduce.SpeakAsyncCancelAll();
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 // An empty VarAl tells the caller nothing was chosen.
                 VarAl = "";
@@ -89,7 +89,7 @@ namespace SYNENEX.Validaciones
 
             }
            //Reproducción sonido al presionar arriba y no avanzar en el slider
-            if (e.KeyValue == 38 && LbVaAl.SelectedIndex == 0 ||
+            if (e.KeyCode == Keys.Up && LbVaAl.SelectedIndex == 0 ||
                 e.KeyData == Keys.Down && LbVaAl.SelectedIndex == EMPrincipal.ContadorResultados + 1)
             {
                 Reproduce.SonidosSistema(1);
@@ -103,7 +103,7 @@ namespace SYNENEX.Validaciones
                 reproduce.SpeakAsync(IdiomaPrirario.IdiomaSubmenu(664));
             }
 
-                    if (e.KeyValue == 13)
+                    if (e.KeyCode == Keys.Enter)
             {
                 // The ".." entry cannot be chosen; a sound plays instead.
                 if (LbVaAl.SelectedIndex == 0)
