@@ -183,14 +183,14 @@ namespace SYNENEX
 
             // Escape sets the active menu back to 0 and puts the editor caret at the end of its
             // text.
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 this.Close();
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
                 PresentaForm.MenuEditor.rtEditor.SelectionStart = PresentaForm.MenuEditor.rtEditor.Text.Length;
             }
-            if ((e.KeyValue == 38 && LbGrafico.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbGrafico.SelectedIndex == LbGrafico.Items.Count - 1))
+            if ((e.KeyCode == Keys.Up && LbGrafico.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbGrafico.SelectedIndex == LbGrafico.Items.Count - 1))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -200,7 +200,7 @@ namespace SYNENEX
             }
             // What Enter does depends on the item's position, so the line order in the text file
             // must match these indexes. ShowDialog blocks until Grafico2D closes.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbGrafico.SelectedIndex == 0)
                 {

@@ -214,7 +214,7 @@ namespace SYNENEX
         //Ayuda
 
         public static AjudaMax.ConfigAudio Audio = new AjudaMax.ConfigAudio();
-        public static AjudaMax.ConfigIdioma Idioma = new AjudaMax.ConfigIdioma();
+        public static AjudaMax.ConfigIdioma ConfigIdioma = new AjudaMax.ConfigIdioma();
 
         public static AjudaMax.TTeclado TTeclado = new AjudaMax.TTeclado();
         public static AjudaMax.Ejemplos Ejemplos = new AjudaMax.Ejemplos();

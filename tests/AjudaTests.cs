@@ -25,13 +25,13 @@ namespace SYNENEX.Tests
         {
             Ui(() =>
             {
-                Configura(2, PresentaForm.Idioma, () => Elige(PresentaForm.Idioma, "LbIdiomas", "LbIdiomas_KeyDown", 2));
+                Configura(2, PresentaForm.ConfigIdioma, () => Elige(PresentaForm.ConfigIdioma, "LbIdiomas", "LbIdiomas_KeyDown", 2));
                 Calculo calculo = new Calculo();
                 string voz = Voz(() => Carga(calculo));
                 Assert.Equal("Calculus", calculo.lCalculo.Text);
                 Assert.Equal("Integrate", Campo<ListBox>(calculo, "LbCalculo").Items[1]);
                 Assert.Contains("voz: MenuCalculus", voz);
-                Configura(2, PresentaForm.Idioma, () => Elige(PresentaForm.Idioma, "LbIdiomas", "LbIdiomas_KeyDown", 1));
+                Configura(2, PresentaForm.ConfigIdioma, () => Elige(PresentaForm.ConfigIdioma, "LbIdiomas", "LbIdiomas_KeyDown", 1));
                 calculo = new Calculo();
                 Carga(calculo);
                 Assert.Equal("Integral de", Campo<ListBox>(calculo, "LbCalculo").Items[1]);

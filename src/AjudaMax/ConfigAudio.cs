@@ -80,12 +80,12 @@ namespace SYNENEX.AjudaMax
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
 
-            if (e.KeyValue == 27) //escape
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 ReproduceVoz.Reproduce.Salida(600, 598);
             }
-            if ((e.KeyValue == 38 && LbAudio.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbAudio.SelectedIndex == 3))
+            if ((e.KeyCode == Keys.Up && LbAudio.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbAudio.SelectedIndex == 3))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -93,7 +93,7 @@ namespace SYNENEX.AjudaMax
             {
                 ReproduceVoz.reproduce.SpeakAsync(LbAudio.Text);
             }
-            if (e.KeyValue == 13)   // Enter
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbAudio.SelectedIndex == 0)
                 {

@@ -17,9 +17,9 @@ namespace SYNENEX.AjudaMax
         public ListBox LbIdiomas;
 
         public Label lbIdioma2;
-        public Label label1;
-        public Label label2;
-        public Label label3;
+        public Label lEspanhol;
+        public Label lIngles;
+        public Label lPortugues;
 
         public ConfigIdioma()
         {
@@ -78,12 +78,12 @@ namespace SYNENEX.AjudaMax
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
 
-            if (e.KeyValue == 27) //escape
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 ReproduceVoz.Reproduce.Salida(600, 598);
             }
-            if ((e.KeyValue == 38 && LbIdiomas.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbIdiomas.SelectedIndex == 3))
+            if ((e.KeyCode == Keys.Up && LbIdiomas.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbIdiomas.SelectedIndex == 3))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -91,7 +91,7 @@ namespace SYNENEX.AjudaMax
             {
                 ReproduceVoz.reproduce.SpeakAsync(LbIdiomas.Text);
             }
-            if (e.KeyValue == 13)   // Enter
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbIdiomas.SelectedIndex == 0)
                 {
@@ -180,21 +180,21 @@ namespace SYNENEX.AjudaMax
             this.lbIdioma2.Text = "Selecione o idioma";
             this.lbIdioma2.Visible = false;
             this.pConfigIdioma.Controls.Add(this.lbIdioma2);
-            this.label1 = new System.Windows.Forms.Label();
-            this.label1.Name = "label1";
-            this.label1.Text = "Espanhol";
-            this.label1.Visible = false;
-            this.pConfigIdioma.Controls.Add(this.label1);
-            this.label2 = new System.Windows.Forms.Label();
-            this.label2.Name = "label2";
-            this.label2.Text = "Inglês";
-            this.label2.Visible = false;
-            this.pConfigIdioma.Controls.Add(this.label2);
-            this.label3 = new System.Windows.Forms.Label();
-            this.label3.Name = "label3";
-            this.label3.Text = "Português";
-            this.label3.Visible = false;
-            this.pConfigIdioma.Controls.Add(this.label3);
+            this.lEspanhol = new System.Windows.Forms.Label();
+            this.lEspanhol.Name = "lEspanhol";
+            this.lEspanhol.Text = "Espanhol";
+            this.lEspanhol.Visible = false;
+            this.pConfigIdioma.Controls.Add(this.lEspanhol);
+            this.lIngles = new System.Windows.Forms.Label();
+            this.lIngles.Name = "lIngles";
+            this.lIngles.Text = "Inglês";
+            this.lIngles.Visible = false;
+            this.pConfigIdioma.Controls.Add(this.lIngles);
+            this.lPortugues = new System.Windows.Forms.Label();
+            this.lPortugues.Name = "lPortugues";
+            this.lPortugues.Text = "Português";
+            this.lPortugues.Visible = false;
+            this.pConfigIdioma.Controls.Add(this.lPortugues);
             this.pConfigIdioma.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -113,7 +113,7 @@ namespace SYNENEX.AjudaMax
         {
             // Any key cuts off current speech so its own feedback starts at once.
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27) //Evento al precionar la tecla ESC
+            if (e.KeyCode == Keys.Escape) //Evento al precionar la tecla ESC
             {
                 Close();
                 ReproduceVoz.Reproduce.Salida(600, 609);
@@ -121,7 +121,7 @@ namespace SYNENEX.AjudaMax
             // KeyDown runs before the ListBox moves the selection, so SelectedIndex is still the
             // item being left. The sound marks trying to go past an end, and 0 and 5 are taken as
             // those ends.
-            if ((e.KeyValue == 38 && this.LbEjemplos.SelectedIndex == 0) || (e.KeyData == Keys.Down && this.LbEjemplos.SelectedIndex == 5))
+            if ((e.KeyCode == Keys.Up && this.LbEjemplos.SelectedIndex == 0) || (e.KeyData == Keys.Down && this.LbEjemplos.SelectedIndex == 5))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -131,7 +131,7 @@ namespace SYNENEX.AjudaMax
             }
             // Submenu codes do not follow the item order (1→607, 2→606, 3→608, 4→605, 5→604), so
             // reordering the lines in the file changes which topic each item opens.
-            if (e.KeyValue == 13) //Evento al precionar la tecla ENTER (Abrir la comunicacion que deseamos)
+            if (e.KeyCode == Keys.Enter) //Evento al precionar la tecla ENTER (Abrir la comunicacion que deseamos)
             {
 
                 if (LbEjemplos.SelectedIndex == 0)

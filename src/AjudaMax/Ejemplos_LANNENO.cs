@@ -88,7 +88,7 @@ namespace SYNENEX.AjudaMax
             try
             {
                 ValidacionesVarias.TeclasF(e, rtEjemCAS1);
-                if (e.KeyValue == 27) //Evento al precionar la tecla ESC
+                if (e.KeyCode == Keys.Escape) //Evento al precionar la tecla ESC
                 {
                     // Cancels first so the exit announcement is not queued behind the example
                     // being read.
@@ -108,7 +108,7 @@ namespace SYNENEX.AjudaMax
         private void rtEjemCAS2_KeyDown(object sender, KeyEventArgs e)
         {
             ValidacionesVarias.TeclasF(e, rtEjemCAS2);
-            if (e.KeyValue == 27) //Evento al precionar la tecla ESC
+            if (e.KeyCode == Keys.Escape) //Evento al precionar la tecla ESC
             {
                 // Routes Escape to the shared handler. The sender argument is not used there.
                 Ejemplos_LANNENO_KeyDown("",e);
@@ -118,7 +118,7 @@ namespace SYNENEX.AjudaMax
         private void rtEjemCAS3_KeyDown(object sender, KeyEventArgs e)
         {
             ValidacionesVarias.TeclasF(e, rtEjemCAS3);
-            if (e.KeyValue == 27) //Evento al precionar la tecla ESC
+            if (e.KeyCode == Keys.Escape) //Evento al precionar la tecla ESC
             {
                 Ejemplos_LANNENO_KeyDown("", e);
             }

@@ -152,7 +152,7 @@ namespace SYNENEX.AjudaMax
         /// </summary>
         private void TTeclado_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 // Leaves the exercise. The steps below clear the large display and the Esc
                 // highlight that ProcessCmdKey set for this press.

@@ -114,7 +114,7 @@ namespace SYNENEX.GraficaMax
             ValidacionesVarias.Flechas(e, rt);
             ValidacionesVarias.TeclasF(e, rt);
 
-            if (e.KeyValue == 27) //tecla escape
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 ReproduceVoz.Reproduce.Salida(600, 608);
@@ -123,7 +123,7 @@ namespace SYNENEX.GraficaMax
                 rtGrafico2D4.Clear();
             }
 
-            if (e.KeyValue == 13) //tecla entrar
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 try

@@ -72,12 +72,12 @@ namespace SYNENEX.LannenoMax
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
 
-            if (e.KeyValue == 27) //escape
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 ReproduceVoz.Reproduce.Salida(600, 603);
             }
-            if ((e.KeyValue == 38 && LbConfig.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbConfig.SelectedIndex == 3))
+            if ((e.KeyCode == Keys.Up && LbConfig.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbConfig.SelectedIndex == 3))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -85,7 +85,7 @@ namespace SYNENEX.LannenoMax
             {
                 ReproduceVoz.reproduce.SpeakAsync(LbConfig.Text);
             }
-            if (e.KeyValue == 13)   // Enter
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbConfig.SelectedIndex == 0)
                 {
@@ -97,7 +97,7 @@ namespace SYNENEX.LannenoMax
                 }
                 if (LbConfig.SelectedIndex == 2)
                 {
-                    PresentaForm.Idioma.ShowDialog();
+                    PresentaForm.ConfigIdioma.ShowDialog();
                 }
                 if (LbConfig.SelectedIndex == 3)
                 {

@@ -35,8 +35,8 @@ namespace SYNENEX.LannenoMax
 
 		private void Rate_KeyDown(object sender, KeyEventArgs e)
 		{
-			ReproduceVoz.Reproduce.Reproducci\u00f3nActual(e, rtRate1.Text);
-			if (e.KeyValue == 27)
+			ReproduceVoz.Reproduce.ReproducciónActual(e, rtRate1.Text);
+			if (e.KeyCode == Keys.Escape)
 			{
 				ReproduceVoz.reproduce.SpeakAsyncCancelAll();
 				ReproduceVoz.reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(598));
@@ -77,7 +77,7 @@ namespace SYNENEX.LannenoMax
 		private void rtRate1_KeyDown(object sender, KeyEventArgs e)
 		{
 			ValidacionesVarias.Flechas(e, rtRate1);
-			if (e.KeyValue == 27)
+			if (e.KeyCode == Keys.Escape)
 			{
 				Rate_KeyDown("", e);
 			}
@@ -85,7 +85,7 @@ namespace SYNENEX.LannenoMax
 			{
 				PresentaForm.MenuEditor.RespostaFala1(rtRate1.Text);
 			}
-			if (e.KeyValue != 13)
+			if (e.KeyCode != Keys.Enter)
 			{
 				return;
 			}

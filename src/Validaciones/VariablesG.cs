@@ -305,7 +305,7 @@ namespace SYNENEX.Validaciones
                 //velocidad sintetizador de voz, velocidad de voz, tonalidad de voz, volumen
                 Idioma.IdiomaLetreros.LTPTR[502] = PresentaForm.Audio.lAudio1.Text;
                 //idioma
-                Idioma.IdiomaLetreros.LTPTR[503] = PresentaForm.Idioma.lbIdioma.Text;
+                Idioma.IdiomaLetreros.LTPTR[503] = PresentaForm.ConfigIdioma.lbIdioma.Text;
 
                 //velocidad de lectura, velocidad de navegación:
                 Idioma.IdiomaLetreros.LTPTR[520] = PresentaForm.Audio.lAudio2.Text;
@@ -319,10 +319,10 @@ namespace SYNENEX.Validaciones
                 Idioma.IdiomaLetreros.LTPTR[525] = "Volume ativado";
 
                 //idioma, espanol, portugues, ingles
-                Idioma.IdiomaLetreros.LTPTR[530] = PresentaForm.Idioma.lbIdioma2.Text;
-                Idioma.IdiomaLetreros.LTPTR[531] = PresentaForm.Idioma.label1.Text;
-                Idioma.IdiomaLetreros.LTPTR[532] = PresentaForm.Idioma.label2.Text;
-                Idioma.IdiomaLetreros.LTPTR[533] = PresentaForm.Idioma.label3.Text;
+                Idioma.IdiomaLetreros.LTPTR[530] = PresentaForm.ConfigIdioma.lbIdioma2.Text;
+                Idioma.IdiomaLetreros.LTPTR[531] = PresentaForm.ConfigIdioma.lEspanhol.Text;
+                Idioma.IdiomaLetreros.LTPTR[532] = PresentaForm.ConfigIdioma.lIngles.Text;
+                Idioma.IdiomaLetreros.LTPTR[533] = PresentaForm.ConfigIdioma.lPortugues.Text;
                 //version, configuraciones, menu
                 Idioma.IdiomaLetreros.LTPTR[597] = "Versão";
                 Idioma.IdiomaLetreros.LTPTR[598] = "Configurações";
