@@ -113,7 +113,7 @@ namespace SYNENEX
             Validaciones.ValidacionesG.ValidacionesVarias.Flechas(e, rtArquivoN);   //Validaciones de teclas de direccion.
             Validaciones.ValidacionesG.ValidacionesVarias.TeclasF(e, rtArquivoN);   //Validaciones de teclas F.
 
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 if (Salvar.activaSalvar)
                 {
@@ -128,7 +128,7 @@ namespace SYNENEX
                 FocoLimpa();
             }
 
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 ArquivoCria();
 

@@ -73,14 +73,14 @@ namespace SYNENEX
         {
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
 
-            if (e.KeyValue == 27) //escape
+            if (e.KeyCode == Keys.Escape)
             {
                 PresentaForm.MenuEditor.MenuActivo(600);
                 ReproduceVoz.Reproduce.ReproduceSMA(1);
                 Close();
                 PresentaForm.MenuEditor.rtEditor.SelectionStart = PresentaForm.MenuEditor.rtEditor.Text.Length;
             }
-            if ((e.KeyValue == 38 && LbPrirario.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbPrirario.SelectedIndex == 2))
+            if ((e.KeyCode == Keys.Up && LbPrirario.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbPrirario.SelectedIndex == 2))
             {
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
@@ -88,7 +88,7 @@ namespace SYNENEX
             {
                 ReproduceVoz.reproduce.SpeakAsync(LbPrirario.Text);
             }
-            if (e.KeyValue == 13)   // Enter
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbPrirario.SelectedIndex == 0)
                 {

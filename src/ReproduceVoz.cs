@@ -378,9 +378,7 @@ namespace SYNENEX
             /// </summary>
             public static void ResultadoOp(string resp)
             {
-                char coma = ',';
-                string[] Respuesta;
-                Respuesta = resp.Split(coma); //Separar cadena de frases
+                string[] Respuesta = resp.Split(','); //Separar cadena de frases
                 foreach (string s in Respuesta)
                 {
                     // The match is exact, leading and trailing spaces included, so a parenthesis

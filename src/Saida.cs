@@ -22,15 +22,15 @@ namespace SYNENEX
             reproduce.SpeakAsyncCancelAll();
             //SIM
             //******************************************************
-            if (e.KeyValue == 89 || e.KeyValue == 83 || e.KeyValue == 115 || e.KeyValue == 78 || e.KeyValue == 110 || e.KeyValue == 27 || e.Shift || e.KeyValue == 20)
+            if (e.KeyCode == Keys.Y || e.KeyCode == Keys.S || e.KeyCode == Keys.F4 || e.KeyCode == Keys.N || e.KeyCode == Keys.Decimal || e.KeyCode == Keys.Escape || e.Shift || e.KeyCode == Keys.CapsLock)
             {
                 // S or Y leaves at once; Speak finishes the farewell before Exit runs.
-                if (e.KeyValue == 89 || e.KeyValue == 83 || e.KeyValue == 115)
+                if (e.KeyCode == Keys.Y || e.KeyCode == Keys.S || e.KeyCode == Keys.F4)
                 {
                     reproduce.Speak(Idioma.IdiomaPrirario.IdiomaSubmenu(654));
                     Application.Exit();
                 }
-                if (e.KeyValue == 78 || e.KeyValue == 110 || e.KeyValue == 27)
+                if (e.KeyCode == Keys.N || e.KeyCode == Keys.Decimal || e.KeyCode == Keys.Escape)
                 {
                     // Define qual menu devera ser exibido
                     PresentaForm.MenuEditor.MenuActivo(0);
@@ -61,13 +61,13 @@ namespace SYNENEX
             //I incluir todos os textos
             lSaida1.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(655);
             // Dados das opcoes que serao exibidas na lista
-            StreamReader Arq01 = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lSaida1.Text + ".txt", Encoding.Default);
+            StreamReader archivo = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lSaida1.Text + ".txt", Encoding.Default);
             // The heading must be set before this, since its text is part of the options file
             // name.
             string texto = "";
             //carregando os letreros ou colocando os valores do idioma
-            using (Arq01)
-            while ((texto = Arq01.ReadLine()) != null)
+            using (archivo)
+            while ((texto = archivo.ReadLine()) != null)
             {
                 LbSaida.Items.Add(texto);
             }
@@ -90,7 +90,7 @@ namespace SYNENEX
         {
             reproduce.SpeakAsyncCancelAll();
             //Out
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 Reproduce.ReproduceSMA(4);
@@ -100,7 +100,7 @@ namespace SYNENEX
                 EMPrincipal.paraGrabar = false;
             }
             //Acima
-            if (e.KeyValue == 38 && LbSaida.SelectedIndex == 0 || e.KeyData == Keys.Down && LbSaida.SelectedIndex == 2)
+            if (e.KeyCode == Keys.Up && LbSaida.SelectedIndex == 0 || e.KeyData == Keys.Down && LbSaida.SelectedIndex == 2)
             {
                 // && binds before ||: the boundary sound plays on Up at the first item or Down at
                 // the third.
@@ -112,7 +112,7 @@ namespace SYNENEX
                 reproduce.SpeakAsync(LbSaida.Text);
             }
             //************************************
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 //**************************************************
                 //Seixa a msm

@@ -31,13 +31,13 @@ namespace SYNENEX
                 //Textos dos arquivos
                 lSalvar1.Text = Idioma.IdiomaPrirario.IdiomaSubmenu(658);
                 // Dados do arquivo
-                StreamReader Arq01 = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lSalvar1.Text + ".txt", Encoding.Default);
+                StreamReader archivo = new StreamReader(EMPrincipal.rotaLetreros + Idioma.IdiomaLetreros.ID + lSalvar1.Text + ".txt", Encoding.Default);
                 // The heading text is set first because it is also part of the options file name:
                 // rotaLetreros, then the language ID, then the heading, then .txt.
                 string texto = "";
                 //carregando os letreros ou colocando os valores do idioma
-                using (Arq01)
-                while ((texto = Arq01.ReadLine()) != null)
+                using (archivo)
+                while ((texto = archivo.ReadLine()) != null)
                 {
                     LbSalvar.Items.Add(texto);
                 }
@@ -63,7 +63,7 @@ namespace SYNENEX
                 reproduce.SpeakAsyncCancelAll();
                 //******************************************************
                 //Esc - fecha de error
-                if (e.KeyValue == 27)
+                if (e.KeyCode == Keys.Escape)
                 {
                     reproduce.SpeakAsyncCancelAll();
                     // The dialog closes before the message, and which message plays depends on
@@ -82,10 +82,10 @@ namespace SYNENEX
                 }
                 //******************************************************
                 //S
-                if (e.KeyValue == 83 || e.KeyValue == 89 || e.KeyValue == 78)
+                if (e.KeyCode == Keys.S || e.KeyCode == Keys.Y || e.KeyCode == Keys.N)
                 {
-                    // The S and Y keys (83, 89) answer yes; the N key (78) answers no.
-                    if (e.KeyValue == 83 || e.KeyValue == 89)
+                    // The S and Y keys answer yes; the N key answers no.
+                    if (e.KeyCode == Keys.S || e.KeyCode == Keys.Y)
                     {
                         activaSalvar = true;
                         // The operation is marked done here only when no exit follows the save.
@@ -135,7 +135,7 @@ namespace SYNENEX
                         // after the naming dialog returns.
                         Close();
                     }
-                    if (e.KeyValue == 78)
+                    if (e.KeyCode == Keys.N)
                     {
                         // Declining still marks the operation as done; when leaving was requested,
                         // the program exits without saving.
@@ -152,7 +152,7 @@ namespace SYNENEX
                 else
                 {
                     // Esc was handled above, so only keys outside the answer set hear the hint.
-                    if (e.KeyValue != 27)
+                    if (e.KeyCode != Keys.Escape)
                     {
                         reproduce.SpeakAsync(Idioma.IdiomaPrirario.IdiomaSubmenu(402));
                     }
@@ -211,7 +211,7 @@ namespace SYNENEX
 
                 // Esc clears SiDesea, so a pending request to leave the program is dropped, and
                 // the caret goes to the end of the text once the dialog closes.
-                if (e.KeyValue == 27)
+                if (e.KeyCode == Keys.Escape)
                 {
                     Arquivo.OperaExecutadaAr = true;
                     EMPrincipal.SiDesea = false;
@@ -222,7 +222,7 @@ namespace SYNENEX
                 }
 
                 //Acima
-                if (e.KeyValue == 38 && LbSalvar.SelectedIndex == 0 || e.KeyData == Keys.Down && LbSalvar.SelectedIndex == 2)
+                if (e.KeyCode == Keys.Up && LbSalvar.SelectedIndex == 0 || e.KeyData == Keys.Down && LbSalvar.SelectedIndex == 2)
                 {
                     // && binds tighter than ||: the sound plays on Up at the first item or Down at
                     // the third, the ends of a three-item list.
@@ -234,7 +234,7 @@ namespace SYNENEX
                     reproduce.SpeakAsync(LbSalvar.Text);
                 }
                 //************************************
-                if (e.KeyValue == 13)
+                if (e.KeyCode == Keys.Enter)
                 {
                     //I coloque para informar que o menu esta removido
                     if (LbSalvar.SelectedIndex == 0)

@@ -194,8 +194,8 @@ namespace SYNENEX
             // Any key first cuts off pending speech, so only the newest prompt is heard.
             reproduce.SpeakAsyncCancelAll();
 
-            // 27 is Escape. It leaves the menu and puts the editor caret at the end of the text.
-            if (e.KeyValue == 27)
+            // Escape leaves the menu and puts the editor caret at the end of the text.
+            if (e.KeyCode == Keys.Escape)
             {
                 MenuActivado = false;
                 PresentaForm.MenuEditor.MenuActivo(0);
@@ -204,17 +204,17 @@ namespace SYNENEX
                 PresentaForm.MenuEditor.rtEditor.SelectionStart = PresentaForm.MenuEditor.rtEditor.Text.Length;
             }
 
-            // 38 is Up. A boundary sound plays at the first entry or at index 7, the last of the
+            // A boundary sound plays at the first entry or at index 7, the last of the
             // eight.
-            if ((e.KeyValue == 38 && LbArquivo.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbArquivo.SelectedIndex == 7))
+            if ((e.KeyCode == Keys.Up && LbArquivo.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbArquivo.SelectedIndex == 7))
             {
                 Reproduce.SonidosSistema(1);
             }
 
             if (e.KeyData == Keys.F1) reproduce.SpeakAsync(LbArquivo.Text);
 
-            // 13 is Enter. Entry 0 only plays a sound.
-            if (e.KeyValue == 13)
+            // Entry 0 only plays a sound.
+            if (e.KeyCode == Keys.Enter)
             {
                 if (LbArquivo.SelectedIndex == 0) Reproduce.ReproduceSMA(15);
 

@@ -59,19 +59,19 @@ namespace SYNENEX
         private void lbAAbrir_KeyDown(object sender, KeyEventArgs e)
         {
             reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 Reproduce.Salida(600, 601);
             }
 
             // Boundary sound at "..." going up or at the last file going down.
-            if ((e.KeyValue == 38 && lbAAbrir.SelectedIndex == 0) || (e.KeyData == Keys.Down && lbAAbrir.SelectedIndex == acumulador))
+            if ((e.KeyCode == Keys.Up && lbAAbrir.SelectedIndex == 0) || (e.KeyData == Keys.Down && lbAAbrir.SelectedIndex == acumulador))
             {
                 Reproduce.SonidosSistema(1);
             }
 
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 if (lbAAbrir.SelectedIndex == 0) Reproduce.ReproduceSMA(15);

@@ -80,7 +80,7 @@ namespace SYNENEX.ArquivoMax
 
         private void Imprimir_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
                 ReproduceVoz.Reproduce.Salida(600, 601);
@@ -141,19 +141,19 @@ namespace SYNENEX.ArquivoMax
         {
             // Cancels any announcement on every key so speech never lags behind navigation.
             ReproduceVoz.reproduce.SpeakAsyncCancelAll();
-            if (e.KeyValue == 27)//Cierra la ventana con la tecla ESC.
+            if (e.KeyCode == Keys.Escape)//Cierra la ventana con la tecla ESC.
             {
                 Close();
                 ReproduceVoz.Reproduce.Salida(600, 601);
             }
             //Lectura del ledget si pasa el foco en op igual 0 (...)
-            if ((e.KeyValue == 38 && LbImprimir.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbImprimir.SelectedIndex == acumulador))
+            if ((e.KeyCode == Keys.Up && LbImprimir.SelectedIndex == 0) || (e.KeyData == Keys.Down && LbImprimir.SelectedIndex == acumulador))
             {
                 // Reached when Up is pressed on the first item or Down on the last one, at index
                 // acumulador.
                 ReproduceVoz.Reproduce.SonidosSistema(1);
             }
-            if (e.KeyValue == 13)//Recebe a opcion para imprimir.
+            if (e.KeyCode == Keys.Enter)//Recebe a opcion para imprimir.
             {
                 PresentaForm.MenuEditor.MenuActivo(0);
                 if (LbImprimir.SelectedIndex == 0)
