@@ -101,9 +101,9 @@ namespace SYNENEX.CalculoMax
 			{
 				// Builds the Maxima call with the expression first and the variable second; for
 				// example, expression x^2 and variable x give diff(x^2,x).
-				string text = "diff(" + rtDerivar3.Text + "," + rtDerivar2.Text + ")";
-				text = PresentaForm.MenuEditor.ComparaResposta(text);
-				ValidacionesVarias.Resultado(text);
+				string comando = "diff(" + rtDerivar3.Text + "," + rtDerivar2.Text + ")";
+				comando = PresentaForm.MenuEditor.ComparaResposta(comando);
+				ValidacionesVarias.Resultado(comando);
 				FocoLimpa();
 			}
 			catch

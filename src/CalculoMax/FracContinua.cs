@@ -100,9 +100,9 @@ namespace SYNENEX.CalculoMax
                 Calculo.OperaExecutada = true;
                 try
                 {
-                    string text = "cfdisrep(cf(" + this.rtFraccCon3.Text + "))";
-                    text = MenuEditor.ComparaResposta(text);
-                    ValidacionesVarias.Resultado(text);
+                    string comando = "cfdisrep(cf(" + this.rtFraccCon3.Text + "))";
+                    comando = MenuEditor.ComparaResposta(comando);
+                    ValidacionesVarias.Resultado(comando);
                     this.FocoLimpa();
                 }
                 catch

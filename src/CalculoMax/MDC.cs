@@ -89,9 +89,9 @@ namespace SYNENEX.CalculoMax
                 {
                     // Builds the call from the function name and both fields. For example, "gcd"
                     // with "x^2-1" and "x-1" gives "gcd(x^2-1,x-1)".
-                    string b = rtmdc4.Text + "(" + rtmdc2.Text + "," + rtmdc3.Text + ")";
-                    b = PresentaForm.MenuEditor.ComparaResposta(b);
-                    Validaciones.ValidacionesG.ValidacionesVarias.Resultado(b);
+                    string comando = rtmdc4.Text + "(" + rtmdc2.Text + "," + rtmdc3.Text + ")";
+                    comando = PresentaForm.MenuEditor.ComparaResposta(comando);
+                    Validaciones.ValidacionesG.ValidacionesVarias.Resultado(comando);
                     FocoLimpa();
                 }
                 catch

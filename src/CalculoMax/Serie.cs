@@ -226,7 +226,7 @@ namespace SYNENEX.CalculoMax
                     // rtserie5 is the expression, rtserie2 the variable, rtserie3 the point and
                     // rtserie4 the degree. For sin(x), x, 0 and 3 the text is
                     // "taylor(sin(x),x,0,3)".
-                    string resultadoFinal = "taylor(" + rtserie5.Text + "," + rtserie2.Text + ","
+                    string comando = "taylor(" + rtserie5.Text + "," + rtserie2.Text + ","
                                              + rtserie3.Text + "," + rtserie4.Text + ")";
 
                     // This class only ever sets the flag to true, and does so before handing the
@@ -236,9 +236,9 @@ namespace SYNENEX.CalculoMax
                     // on once the result has been passed on.
                     MaximaCompiler.Maxima.EvalPrueba("1*numer: false"); // Resultado fraccionario exacto
 
-                    resultadoFinal = PresentaForm.MenuEditor.ComparaResposta(resultadoFinal);
+                    comando = PresentaForm.MenuEditor.ComparaResposta(comando);
 
-                    SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Resultado(resultadoFinal);
+                    SYNENEX.Validaciones.ValidacionesG.ValidacionesVarias.Resultado(comando);
 
                     MaximaCompiler.Maxima.EvalPrueba("1*numer: true"); // Volver a flotantes habituales
                     FocoLimpa();

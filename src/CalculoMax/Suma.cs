@@ -230,11 +230,11 @@ namespace SYNENEX.CalculoMax
                     // Order is function, expression, variable, De, Para. For example "sum", "x^2",
                     // "x", "1", "10" gives "sum(x^2,x,1,10)". Empty boxes give empty slots:
                     // "sum(,,,)".
-                    string funcity = rtsoma6.Text + "("+ rtsoma5.Text+","+ rtsoma2.Text + "," + rtsoma3.Text + "," + rtsoma4.Text+")";
+                    string comando = rtsoma6.Text + "("+ rtsoma5.Text+","+ rtsoma2.Text + "," + rtsoma3.Text + "," + rtsoma4.Text+")";
 
-                    funcity = PresentaForm.MenuEditor.ComparaResposta(funcity);
+                    comando = PresentaForm.MenuEditor.ComparaResposta(comando);
 
-                    ValidacionesG.ValidacionesVarias.Resultado(funcity);
+                    ValidacionesG.ValidacionesVarias.Resultado(comando);
 
                     FocoLimpa();
                 }
