@@ -183,14 +183,14 @@ namespace SYNENEX.AlgebraMax
                     // "1*A:genmatrix(lambda([i,j],i+j),2,3)". The name is read through
                     // PresentaForm.GMatriz, so this box is only read when this dialog is that
                     // instance.
-                    string Resposta = "1*" + PresentaForm.GMatriz.rtGMatriz1.Text + ":genmatrix(lambda([i,j]," + rtGMatriz4.Text + ")," + rtGMatriz2.Text + "," + rtGMatriz3.Text + ")";
-                    Resposta = PresentaForm.MenuEditor.ComparaResposta(Resposta);//Compara com as ultimas operações
+                    string Comando = "1*" + PresentaForm.GMatriz.rtGMatriz1.Text + ":genmatrix(lambda([i,j]," + rtGMatriz4.Text + ")," + rtGMatriz2.Text + "," + rtGMatriz3.Text + ")";
+                    Comando = PresentaForm.MenuEditor.ComparaResposta(Comando);//Compara com as ultimas operações
                     // The command is already built, so the boxes can be cleared here. They are
                     // cleared even when ComparaResposta returns "" and nothing is evaluated.
                     FocoLimpa();
-                    if (Resposta != "")
+                    if (Comando != "")
                     {
-                        string Resultado = MaximaCompiler.Maxima.EvalPrueba(Resposta);
+                        string Resultado = MaximaCompiler.Maxima.EvalPrueba(Comando);
                         // A result ending in "^" counts as an error. Any other result is announced
                         // and stored.
                         if (!Resultado.EndsWith("^"))
@@ -200,8 +200,8 @@ namespace SYNENEX.AlgebraMax
                             // The leading "1*" is stripped before showing and storing. The shown
                             // result drops only trailing '$'; the stored one drops '$' at both
                             // ends.
-                            PresentaForm.MenuEditor.ApresentaResultados(Resposta.TrimStart('1', '*'), Resultado.TrimEnd('$'));
-                            PresentaForm.MenuEditor.ArmazenaResultadosSaida1(Resposta.TrimStart('1', '*'), Resultado.Trim('$'));
+                            PresentaForm.MenuEditor.ApresentaResultados(Comando.TrimStart('1', '*'), Resultado.TrimEnd('$'));
+                            PresentaForm.MenuEditor.ArmazenaResultadosSaida1(Comando.TrimStart('1', '*'), Resultado.Trim('$'));
                             FocoLimpa();
                         }
                         else
