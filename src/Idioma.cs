@@ -120,7 +120,6 @@ namespace SYNENEX
                     // the labels still change, and the previous voice stays active.
                     try
                     {
-                        Idioma.falaDV = "Microsoft Sabina Desktop";
                         Idioma.falaDV = "Microsoft Helena Desktop";
                         ReproduceVoz.reproduce.SelectVoice(Idioma.falaDV);
                     }
