@@ -105,7 +105,7 @@ namespace SYNENEX.CalculoMax
                     string respuesta = "";
                     string comando = "";
                     // An empty field yields "^" instead of skipping, so evaluation still runs on
-                    // that respuesta.
+                    // that text.
                     if (rMinimo2.Text == "" || rMinimo3.Text == "")
                     {
                         comando = "^";
@@ -124,7 +124,7 @@ namespace SYNENEX.CalculoMax
                     {
                         respuesta = MaximaCompiler.Maxima.EvalPrueba(comando);
                         // A result ending in "^" or "nil." counts as failure. On success the
-                        // trailing '$' is stripped for display, while the raw respuesta is stored.
+                        // trailing '$' is stripped for display, while the raw text is stored.
                         if (!respuesta.EndsWith("^") && !respuesta.EndsWith("nil."))
                         {
                             // Stops speech in progress so the result prompt is not queued behind
@@ -137,7 +137,7 @@ namespace SYNENEX.CalculoMax
                         }
                         else
                         {
-                            // Failure respuesta starting with "0" is not announced. The fields are
+                            // Failure text starting with "0" is not announced. The fields are
                             // cleared either way.
                             if (!respuesta.StartsWith("0"))
                             {
